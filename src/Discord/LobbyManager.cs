@@ -1,0 +1,459 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Discord;
+
+namespace Discord
+{
+    public partial class LobbyManager : Il2CppSystem.Object
+    {
+        /// <summary>
+        /// Wraps the native lobby manager's method table. Each read crosses into the native
+        /// runtime, so a caller that needs it repeatedly should keep the returned wrapper rather
+        /// than read the property in a loop.
+        /// </summary>
+        public unsafe LobbyManager.FFIMethods Methods
+        {
+            [CallerCount(37)]
+            [CachedScanResults(RefRangeStart = 583207, RefRangeEnd = 583244, XrefRangeStart = 583196, XrefRangeEnd = 583207, MetadataInitTokenRva = 41114104L, MetadataInitFlagRva = 53654940L)]
+            get
+            {
+                // The result is discarded; this call only throws when this wrapper has no native
+                // object behind it, so the check happens before any native call is made.
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr;
+                // The getter takes no arguments, so a null argument array is passed to the runtime
+                // invoke.
+                IntPtr* ptr = null;
+                // The native exception pointer comes back through intPtr, and the return value is
+                // only used after that pointer has been checked on the next line.
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(LobbyManager.NativeMethodInfoPtr_get_Methods_Private_get_FFIMethods_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                // Rethrows a native exception as a managed one. Without this a native failure
+                // would pass silently and a meaningless result pointer would be wrapped.
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                // A new wrapper is built around the returned native pointer on every read, so two
+                // reads give two distinct managed objects.
+                return new LobbyManager.FFIMethods(result);
+            }
+        }
+
+        /// <summary>
+        /// Adding or removing a handler forwards the call to the native event accessor. The managed
+        /// side keeps no delegate list of its own, so which handlers run is decided only by the
+        /// native object.
+        /// </summary>
+        public unsafe event LobbyManager.LobbyUpdateHandler OnLobbyUpdate
+        {
+            [CallerCount(0)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 583244, XrefRangeEnd = 583248, MetadataInitTokenRva = 41113904L, MetadataInitFlagRva = 53654941L)]
+            add
+            {
+                // Fails fast on a wrapper without a native object, before the argument slot is
+                // filled.
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // A one-slot argument array on the stack holds the handler's native pointer; its
+                // length must match the single parameter of the native accessor.
+                IntPtr* ptr = stackalloc IntPtr[1];
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                // Receives the native exception pointer, which is checked right after the invoke.
+                IntPtr intPtr;
+                // The accessor returns void, so the invoke result is ignored and only the
+                // exception pointer matters.
+                IL2CPP.il2cpp_runtime_invoke(LobbyManager.NativeMethodInfoPtr_add_OnLobbyUpdate_Public_add_Void_LobbyUpdateHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+            // Removal has to pass a handler that maps to the same native delegate that was added,
+            // or the native side will have nothing to match and remove.
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 583248, XrefRangeEnd = 583252, MetadataInitTokenRva = 41114212L, MetadataInitFlagRva = 53654942L)]
+            [CallerCount(0)]
+            remove
+            {
+                // Same null-object check as in add, so a stale wrapper throws before reaching
+                // native code.
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr* ptr = stackalloc IntPtr[1];
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr intPtr;
+                // Mirrors add, using the native remove accessor.
+                IL2CPP.il2cpp_runtime_invoke(LobbyManager.NativeMethodInfoPtr_remove_OnLobbyUpdate_Public_rem_Void_LobbyUpdateHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+        }
+
+        /// <summary>
+        /// Forwards handlers for lobby deletion to the native event, following the same pattern as
+        /// OnLobbyUpdate.
+        /// </summary>
+        public unsafe event LobbyManager.LobbyDeleteHandler OnLobbyDelete
+        {
+            [CallerCount(0)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 583252, XrefRangeEnd = 583256, MetadataInitTokenRva = 41113848L, MetadataInitFlagRva = 53654943L)]
+            add
+            {
+                // Throws before any native call if this wrapper has no native object.
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr* ptr = stackalloc IntPtr[1];
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr intPtr;
+                // The single argument slot holds the handler's native pointer. A null handler
+                // becomes a zero pointer because the non-NotNull conversion is used.
+                IL2CPP.il2cpp_runtime_invoke(LobbyManager.NativeMethodInfoPtr_add_OnLobbyDelete_Public_add_Void_LobbyDeleteHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 583256, XrefRangeEnd = 583260, MetadataInitTokenRva = 41114144L, MetadataInitFlagRva = 53654944L)]
+            [CallerCount(0)]
+            remove
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr* ptr = stackalloc IntPtr[1];
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr intPtr;
+                IL2CPP.il2cpp_runtime_invoke(LobbyManager.NativeMethodInfoPtr_remove_OnLobbyDelete_Public_rem_Void_LobbyDeleteHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+        }
+
+        /// <summary>
+        /// Forwards handlers for a member joining a lobby to the native event.
+        /// </summary>
+        public unsafe event LobbyManager.MemberConnectHandler OnMemberConnect
+        {
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 583260, XrefRangeEnd = 583264, MetadataInitTokenRva = 41113952L, MetadataInitFlagRva = 53654945L)]
+            [CallerCount(0)]
+            add
+            {
+                // Same native-object check as in the other accessors.
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr* ptr = stackalloc IntPtr[1];
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr intPtr;
+                // Registers the handler on the native side; failures are rethrown on the next
+                // line.
+                IL2CPP.il2cpp_runtime_invoke(LobbyManager.NativeMethodInfoPtr_add_OnMemberConnect_Public_add_Void_MemberConnectHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 583264, XrefRangeEnd = 583268, MetadataInitTokenRva = 41114248L, MetadataInitFlagRva = 53654946L)]
+            [CallerCount(0)]
+            remove
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr* ptr = stackalloc IntPtr[1];
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr intPtr;
+                IL2CPP.il2cpp_runtime_invoke(LobbyManager.NativeMethodInfoPtr_remove_OnMemberConnect_Public_rem_Void_MemberConnectHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+        }
+
+        /// <summary>
+        /// Forwards handlers for changes to a member to the native event.
+        /// </summary>
+        public unsafe event LobbyManager.MemberUpdateHandler OnMemberUpdate
+        {
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 583268, XrefRangeEnd = 583272, MetadataInitTokenRva = 41114016L, MetadataInitFlagRva = 53654947L)]
+            [CallerCount(0)]
+            add
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr* ptr = stackalloc IntPtr[1];
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr intPtr;
+                // Registers the handler on the native side; failures are rethrown on the next
+                // line.
+                IL2CPP.il2cpp_runtime_invoke(LobbyManager.NativeMethodInfoPtr_add_OnMemberUpdate_Public_add_Void_MemberUpdateHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 583272, XrefRangeEnd = 583276, MetadataInitTokenRva = 41114284L, MetadataInitFlagRva = 53654948L)]
+            [CallerCount(0)]
+            remove
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr* ptr = stackalloc IntPtr[1];
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr intPtr;
+                IL2CPP.il2cpp_runtime_invoke(LobbyManager.NativeMethodInfoPtr_remove_OnMemberUpdate_Public_rem_Void_MemberUpdateHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+        }
+
+        /// <summary>
+        /// Forwards handlers for a member leaving a lobby to the native event.
+        /// </summary>
+        public unsafe event LobbyManager.MemberDisconnectHandler OnMemberDisconnect
+        {
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 583276, XrefRangeEnd = 583280, MetadataInitTokenRva = 41113996L, MetadataInitFlagRva = 53654949L)]
+            [CallerCount(0)]
+            add
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr* ptr = stackalloc IntPtr[1];
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr intPtr;
+                // Registers the handler on the native side; failures are rethrown on the next
+                // line.
+                IL2CPP.il2cpp_runtime_invoke(LobbyManager.NativeMethodInfoPtr_add_OnMemberDisconnect_Public_add_Void_MemberDisconnectHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 583280, XrefRangeEnd = 583284, MetadataInitTokenRva = 41114280L, MetadataInitFlagRva = 53654950L)]
+            [CallerCount(0)]
+            remove
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr* ptr = stackalloc IntPtr[1];
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr intPtr;
+                IL2CPP.il2cpp_runtime_invoke(LobbyManager.NativeMethodInfoPtr_remove_OnMemberDisconnect_Public_rem_Void_MemberDisconnectHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+        }
+
+        /// <summary>
+        /// Forwards handlers for lobby messages to the native event.
+        /// </summary>
+        public unsafe event LobbyManager.LobbyMessageHandler OnLobbyMessage
+        {
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 583284, XrefRangeEnd = 583288, MetadataInitTokenRva = 41113884L, MetadataInitFlagRva = 53654951L)]
+            [CallerCount(0)]
+            add
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr* ptr = stackalloc IntPtr[1];
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr intPtr;
+                // Registers the handler on the native side; failures are rethrown on the next
+                // line.
+                IL2CPP.il2cpp_runtime_invoke(LobbyManager.NativeMethodInfoPtr_add_OnLobbyMessage_Public_add_Void_LobbyMessageHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+            [CallerCount(0)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 583288, XrefRangeEnd = 583292, MetadataInitTokenRva = 41114184L, MetadataInitFlagRva = 53654952L)]
+            remove
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr* ptr = stackalloc IntPtr[1];
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr intPtr;
+                IL2CPP.il2cpp_runtime_invoke(LobbyManager.NativeMethodInfoPtr_remove_OnLobbyMessage_Public_rem_Void_LobbyMessageHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+        }
+
+        /// <summary>
+        /// Speaking activity is exposed only as a plain add method, not as a C# event, so callers
+        /// must call it directly rather than use +=. A native remove accessor pointer exists
+        /// further down, but no managed remove is defined in this class, so a handler added here
+        /// cannot be taken off through this wrapper.
+        /// </summary>
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 583292, XrefRangeEnd = 583296, MetadataInitTokenRva = 41114088L, MetadataInitFlagRva = 53654953L)]
+        [CallerCount(0)]
+        public unsafe void add_OnSpeaking(LobbyManager.SpeakingHandler value)
+        {
+            // Throws before the native call if this wrapper has no native object.
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IntPtr intPtr;
+            // Registers the speaking handler on the native side; the exception pointer is checked
+            // on the next line.
+            IL2CPP.il2cpp_runtime_invoke(LobbyManager.NativeMethodInfoPtr_add_OnSpeaking_Public_add_Void_SpeakingHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        /// <summary>
+        /// Native field handles for the backing fields. They are static readonly, so they must be
+        /// set in the static constructor before any instance member uses them.
+        /// </summary>
+        private static readonly IntPtr NativeFieldInfoPtr_MethodsPtr;
+
+        private static readonly IntPtr NativeFieldInfoPtr_MethodsStructure;
+
+        private static readonly IntPtr NativeFieldInfoPtr_OnLobbyUpdate;
+
+        private static readonly IntPtr NativeFieldInfoPtr_OnLobbyDelete;
+
+        private static readonly IntPtr NativeFieldInfoPtr_OnMemberConnect;
+
+        private static readonly IntPtr NativeFieldInfoPtr_OnMemberUpdate;
+
+        private static readonly IntPtr NativeFieldInfoPtr_OnMemberDisconnect;
+
+        private static readonly IntPtr NativeFieldInfoPtr_OnLobbyMessage;
+
+        private static readonly IntPtr NativeFieldInfoPtr_OnSpeaking;
+
+        private static readonly IntPtr NativeFieldInfoPtr_OnNetworkMessage;
+
+        /// <summary>
+        /// Native method handles used by the accessors above. A zero handle here would make every
+        /// matching invoke fail, so they must be resolved before first use.
+        /// </summary>
+        private static readonly IntPtr NativeMethodInfoPtr_get_Methods_Private_get_FFIMethods_0;
+
+        /// <summary>
+        /// Every event comes as an add and remove pair, and each accessor must use its own handle
+        /// from the pair.
+        /// </summary>
+        private static readonly IntPtr NativeMethodInfoPtr_add_OnLobbyUpdate_Public_add_Void_LobbyUpdateHandler_0;
+        private static readonly IntPtr NativeMethodInfoPtr_remove_OnLobbyUpdate_Public_rem_Void_LobbyUpdateHandler_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_add_OnLobbyDelete_Public_add_Void_LobbyDeleteHandler_0;
+        private static readonly IntPtr NativeMethodInfoPtr_remove_OnLobbyDelete_Public_rem_Void_LobbyDeleteHandler_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_add_OnMemberConnect_Public_add_Void_MemberConnectHandler_0;
+        private static readonly IntPtr NativeMethodInfoPtr_remove_OnMemberConnect_Public_rem_Void_MemberConnectHandler_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_add_OnMemberUpdate_Public_add_Void_MemberUpdateHandler_0;
+        private static readonly IntPtr NativeMethodInfoPtr_remove_OnMemberUpdate_Public_rem_Void_MemberUpdateHandler_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_add_OnMemberDisconnect_Public_add_Void_MemberDisconnectHandler_0;
+        private static readonly IntPtr NativeMethodInfoPtr_remove_OnMemberDisconnect_Public_rem_Void_MemberDisconnectHandler_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_add_OnLobbyMessage_Public_add_Void_LobbyMessageHandler_0;
+        private static readonly IntPtr NativeMethodInfoPtr_remove_OnLobbyMessage_Public_rem_Void_LobbyMessageHandler_0;
+
+        /// <summary>
+        /// The remove handle for speaking is declared even though only add is wrapped.
+        /// </summary>
+        private static readonly IntPtr NativeMethodInfoPtr_add_OnSpeaking_Public_add_Void_SpeakingHandler_0;
+        private static readonly IntPtr NativeMethodInfoPtr_remove_OnSpeaking_Public_rem_Void_SpeakingHandler_0;
+
+        /// <summary>
+        /// Handles for the network message event. No managed event is defined for it in this class.
+        /// </summary>
+        private static readonly IntPtr NativeMethodInfoPtr_add_OnNetworkMessage_Public_add_Void_NetworkMessageHandler_0;
+        private static readonly IntPtr NativeMethodInfoPtr_remove_OnNetworkMessage_Public_rem_Void_NetworkMessageHandler_0;
+
+        /// <summary>
+        /// The constructor takes the native event table by reference, so the native side can fill
+        /// in its callbacks.
+        /// </summary>
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_IntPtr_IntPtr_byref_FFIEvents_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_InitEvents_Private_Void_IntPtr_byref_FFIEvents_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetLobbyCreateTransaction_Public_LobbyTransaction_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetLobbyUpdateTransaction_Public_LobbyTransaction_Int64_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetMemberUpdateTransaction_Public_LobbyMemberTransaction_Int64_Int64_0;
+
+        /// <summary>
+        /// The static callback handles are what the native side calls back into. Each one takes the
+        /// state pointer first and then the result.
+        /// </summary>
+        private static readonly IntPtr NativeMethodInfoPtr_CreateLobbyCallbackImpl_Private_Static_Void_IntPtr_Result_byref_Lobby_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_CreateLobby_Public_Void_LobbyTransaction_CreateLobbyHandler_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateLobbyCallbackImpl_Private_Static_Void_IntPtr_Result_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateLobby_Public_Void_Int64_LobbyTransaction_UpdateLobbyHandler_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DeleteLobbyCallbackImpl_Private_Static_Void_IntPtr_Result_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DeleteLobby_Public_Void_Int64_DeleteLobbyHandler_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ConnectLobbyCallbackImpl_Private_Static_Void_IntPtr_Result_byref_Lobby_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ConnectLobby_Public_Void_Int64_String_ConnectLobbyHandler_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ConnectLobbyWithActivitySecretCallbackImpl_Private_Static_Void_IntPtr_Result_byref_Lobby_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ConnectLobbyWithActivitySecret_Public_Void_String_ConnectLobbyWithActivitySecretHandler_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DisconnectLobbyCallbackImpl_Private_Static_Void_IntPtr_Result_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DisconnectLobby_Public_Void_Int64_DisconnectLobbyHandler_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetLobby_Public_Lobby_Int64_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetLobbyActivitySecret_Public_String_Int64_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetLobbyMetadataValue_Public_String_Int64_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetLobbyMetadataKey_Public_String_Int64_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_LobbyMetadataCount_Public_Int32_Int64_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_MemberCount_Public_Int32_Int64_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetMemberUserId_Public_Int64_Int64_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetMemberUser_Public_User_Int64_Int64_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetMemberMetadataValue_Public_String_Int64_Int64_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetMemberMetadataKey_Public_String_Int64_Int64_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_MemberMetadataCount_Public_Int32_Int64_Int64_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateMemberCallbackImpl_Private_Static_Void_IntPtr_Result_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateMember_Public_Void_Int64_Int64_LobbyMemberTransaction_UpdateMemberHandler_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SendLobbyMessageCallbackImpl_Private_Static_Void_IntPtr_Result_0;
+
+        /// <summary>
+        /// SendLobbyMessage has two overloads, one taking a byte array and one taking a string,
+        /// each with its own handle; the string form is declared last.
+        /// </summary>
+        private static readonly IntPtr NativeMethodInfoPtr_SendLobbyMessage_Public_Void_Int64_Il2CppStructArray_1_Byte_SendLobbyMessageHandler_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetSearchQuery_Public_LobbySearchQuery_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SearchCallbackImpl_Private_Static_Void_IntPtr_Result_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Search_Public_Void_LobbySearchQuery_SearchHandler_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_LobbyCount_Public_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetLobbyId_Public_Int64_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ConnectVoiceCallbackImpl_Private_Static_Void_IntPtr_Result_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ConnectVoice_Public_Void_Int64_ConnectVoiceHandler_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DisconnectVoiceCallbackImpl_Private_Static_Void_IntPtr_Result_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DisconnectVoice_Public_Void_Int64_DisconnectVoiceHandler_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ConnectNetwork_Public_Void_Int64_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DisconnectNetwork_Public_Void_Int64_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FlushNetwork_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OpenNetworkChannel_Public_Void_Int64_Byte_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SendNetworkMessage_Public_Void_Int64_Int64_Byte_Il2CppStructArray_1_Byte_0;
+
+        /// <summary>
+        /// The static Impl handles receive native event calls. Their parameter lists, such as lobby
+        /// and user ids, must match the native callback signatures exactly.
+        /// </summary>
+        private static readonly IntPtr NativeMethodInfoPtr_OnLobbyUpdateImpl_Private_Static_Void_IntPtr_Int64_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnLobbyDeleteImpl_Private_Static_Void_IntPtr_Int64_UInt32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnMemberConnectImpl_Private_Static_Void_IntPtr_Int64_Int64_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnMemberUpdateImpl_Private_Static_Void_IntPtr_Int64_Int64_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnMemberDisconnectImpl_Private_Static_Void_IntPtr_Int64_Int64_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnLobbyMessageImpl_Private_Static_Void_IntPtr_Int64_Int64_IntPtr_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnSpeakingImpl_Private_Static_Void_IntPtr_Int64_Int64_Boolean_0;
+
+        /// <summary>
+        /// Network messages carry a channel byte, a data pointer and a length. The length is an
+        /// Int32, so one message cannot describe more than int.MaxValue bytes.
+        /// </summary>
+        private static readonly IntPtr NativeMethodInfoPtr_OnNetworkMessageImpl_Private_Static_Void_IntPtr_Int64_Int64_Byte_IntPtr_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetMemberUsers_Public_IEnumerable_1_User_Int64_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SendLobbyMessage_Public_Void_Int64_String_SendLobbyMessageHandler_0;
+    }
+}
