@@ -44,6 +44,36 @@ public unsafe partial class ActivityManager : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr_OnActivityJoinRequestImpl_Private_Static_Void_IntPtr_byref_User_0;
     private static readonly IntPtr NativeMethodInfoPtr_OnActivityInviteImpl_Private_Static_Void_IntPtr_ActivityActionType_byref_User_byref_Activity_0;
 
+    /// <summary>
+    /// Binds the native class, then the method handles that the wrappers use. Their tokens are not known, so each is
+    /// found by name and parameter types, as its handle's name spells them.
+    /// </summary>
+    static ActivityManager()
+    {
+        Il2CppClassPointerStore<ActivityManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Plugins-ASM.dll", "Discord", "ActivityManager");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActivityManager>.NativeClassPtr);
+        ActivityManager.NativeMethodInfoPtr_RegisterCommand_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActivityManager>.NativeClassPtr, false, "RegisterCommand", "System.Void");
+        ActivityManager.NativeMethodInfoPtr_get_Methods_Private_get_FFIMethods_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActivityManager>.NativeClassPtr, false, "get_Methods", "Discord.ActivityManager.FFIMethods");
+        ActivityManager.NativeMethodInfoPtr_add_OnActivityJoin_Public_add_Void_ActivityJoinHandler_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActivityManager>.NativeClassPtr, false, "add_OnActivityJoin", "System.Void", "Discord.ActivityManager.ActivityJoinHandler");
+        ActivityManager.NativeMethodInfoPtr_remove_OnActivityJoin_Public_rem_Void_ActivityJoinHandler_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActivityManager>.NativeClassPtr, false, "remove_OnActivityJoin", "System.Void", "Discord.ActivityManager.ActivityJoinHandler");
+        ActivityManager.NativeMethodInfoPtr_add_OnActivitySpectate_Public_add_Void_ActivitySpectateHandler_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActivityManager>.NativeClassPtr, false, "add_OnActivitySpectate", "System.Void", "Discord.ActivityManager.ActivitySpectateHandler");
+        ActivityManager.NativeMethodInfoPtr_remove_OnActivitySpectate_Public_rem_Void_ActivitySpectateHandler_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActivityManager>.NativeClassPtr, false, "remove_OnActivitySpectate", "System.Void", "Discord.ActivityManager.ActivitySpectateHandler");
+        ActivityManager.NativeMethodInfoPtr_add_OnActivityJoinRequest_Public_add_Void_ActivityJoinRequestHandler_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActivityManager>.NativeClassPtr, false, "add_OnActivityJoinRequest", "System.Void", "Discord.ActivityManager.ActivityJoinRequestHandler");
+        ActivityManager.NativeMethodInfoPtr_remove_OnActivityJoinRequest_Public_rem_Void_ActivityJoinRequestHandler_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActivityManager>.NativeClassPtr, false, "remove_OnActivityJoinRequest", "System.Void", "Discord.ActivityManager.ActivityJoinRequestHandler");
+        ActivityManager.NativeMethodInfoPtr_add_OnActivityInvite_Public_add_Void_ActivityInviteHandler_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActivityManager>.NativeClassPtr, false, "add_OnActivityInvite", "System.Void", "Discord.ActivityManager.ActivityInviteHandler");
+        ActivityManager.NativeMethodInfoPtr_remove_OnActivityInvite_Public_rem_Void_ActivityInviteHandler_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActivityManager>.NativeClassPtr, false, "remove_OnActivityInvite", "System.Void", "Discord.ActivityManager.ActivityInviteHandler");
+        ActivityManager.NativeMethodInfoPtr_RegisterCommand_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActivityManager>.NativeClassPtr, false, "RegisterCommand", "System.Void", "System.String");
+        ActivityManager.NativeMethodInfoPtr_UpdateActivity_Public_Void_Activity_UpdateActivityHandler_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActivityManager>.NativeClassPtr, false, "UpdateActivity", "System.Void", "Discord.Activity", "Discord.ActivityManager.UpdateActivityHandler");
+        ActivityManager.NativeMethodInfoPtr_ClearActivity_Public_Void_ClearActivityHandler_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActivityManager>.NativeClassPtr, false, "ClearActivity", "System.Void", "Discord.ActivityManager.ClearActivityHandler");
+    }
+
+    /// <summary>
+    /// Wraps the game's native manager without running any native constructor.
+    /// </summary>
+    public ActivityManager(IntPtr pointer) : base(pointer)
+    {
+    }
+
     private static IntPtr InvokeNative(IntPtr method, IntPtr instance, IntPtr* args)
     {
         // Every native call goes through this so an IL2CPP exception thrown inside the game
@@ -173,5 +203,116 @@ public unsafe partial class ActivityManager : Il2CppSystem.Object
     public void ClearActivity(ActivityManager.ClearActivityHandler callback)
     {
         InvokeWithObject(NativeMethodInfoPtr_ClearActivity_Public_Void_ClearActivityHandler_0, callback);
+    }
+    /// <summary>
+    /// Managed proxy for the native ActivityManager.FFIMethods method table.
+    /// </summary>
+    public sealed class FFIMethods : Il2CppSystem.ValueType
+    {
+        static FFIMethods()
+        {
+            Il2CppClassPointerStore<ActivityManager.FFIMethods>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ActivityManager>.NativeClassPtr, "FFIMethods");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActivityManager.FFIMethods>.NativeClassPtr);
+        }
+
+        public FFIMethods(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Managed proxy for the native ActivityManager.ActivityJoinHandler delegate.
+    /// </summary>
+    public sealed class ActivityJoinHandler : Il2CppSystem.MulticastDelegate
+    {
+        static ActivityJoinHandler()
+        {
+            Il2CppClassPointerStore<ActivityManager.ActivityJoinHandler>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ActivityManager>.NativeClassPtr, "ActivityJoinHandler");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActivityManager.ActivityJoinHandler>.NativeClassPtr);
+        }
+
+        public ActivityJoinHandler(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Managed proxy for the native ActivityManager.ActivitySpectateHandler delegate.
+    /// </summary>
+    public sealed class ActivitySpectateHandler : Il2CppSystem.MulticastDelegate
+    {
+        static ActivitySpectateHandler()
+        {
+            Il2CppClassPointerStore<ActivityManager.ActivitySpectateHandler>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ActivityManager>.NativeClassPtr, "ActivitySpectateHandler");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActivityManager.ActivitySpectateHandler>.NativeClassPtr);
+        }
+
+        public ActivitySpectateHandler(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Managed proxy for the native ActivityManager.ActivityJoinRequestHandler delegate.
+    /// </summary>
+    public sealed class ActivityJoinRequestHandler : Il2CppSystem.MulticastDelegate
+    {
+        static ActivityJoinRequestHandler()
+        {
+            Il2CppClassPointerStore<ActivityManager.ActivityJoinRequestHandler>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ActivityManager>.NativeClassPtr, "ActivityJoinRequestHandler");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActivityManager.ActivityJoinRequestHandler>.NativeClassPtr);
+        }
+
+        public ActivityJoinRequestHandler(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Managed proxy for the native ActivityManager.ActivityInviteHandler delegate.
+    /// </summary>
+    public sealed class ActivityInviteHandler : Il2CppSystem.MulticastDelegate
+    {
+        static ActivityInviteHandler()
+        {
+            Il2CppClassPointerStore<ActivityManager.ActivityInviteHandler>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ActivityManager>.NativeClassPtr, "ActivityInviteHandler");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActivityManager.ActivityInviteHandler>.NativeClassPtr);
+        }
+
+        public ActivityInviteHandler(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Managed proxy for the native ActivityManager.UpdateActivityHandler delegate.
+    /// </summary>
+    public sealed class UpdateActivityHandler : Il2CppSystem.MulticastDelegate
+    {
+        static UpdateActivityHandler()
+        {
+            Il2CppClassPointerStore<ActivityManager.UpdateActivityHandler>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ActivityManager>.NativeClassPtr, "UpdateActivityHandler");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActivityManager.UpdateActivityHandler>.NativeClassPtr);
+        }
+
+        public UpdateActivityHandler(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Managed proxy for the native ActivityManager.ClearActivityHandler delegate.
+    /// </summary>
+    public sealed class ClearActivityHandler : Il2CppSystem.MulticastDelegate
+    {
+        static ClearActivityHandler()
+        {
+            Il2CppClassPointerStore<ActivityManager.ClearActivityHandler>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ActivityManager>.NativeClassPtr, "ClearActivityHandler");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActivityManager.ClearActivityHandler>.NativeClassPtr);
+        }
+
+        public ClearActivityHandler(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -148,29 +147,5 @@ namespace Discord
 			IL2CPP.il2cpp_runtime_invoke(LobbyManager.NativeMethodInfoPtr_FlushNetwork_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
-
-		/// <summary>
-		/// These handles identify the native methods called above. Each must be set before its
-		/// method is first used, because the invoke calls pass them on without checking.
-		/// </summary>
-		private static readonly IntPtr NativeMethodInfoPtr_remove_OnSpeaking_Public_rem_Void_SpeakingHandler_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_add_OnNetworkMessage_Public_add_Void_NetworkMessageHandler_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_remove_OnNetworkMessage_Public_rem_Void_NetworkMessageHandler_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_GetLobbyCreateTransaction_Public_LobbyTransaction_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_CreateLobby_Public_Void_LobbyTransaction_CreateLobbyHandler_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ConnectLobbyWithActivitySecret_Public_Void_String_ConnectLobbyWithActivitySecretHandler_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_GetSearchQuery_Public_LobbySearchQuery_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Search_Public_Void_LobbySearchQuery_SearchHandler_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_LobbyCount_Public_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_FlushNetwork_Public_Void_0;
 	}
 }

@@ -1,8 +1,6 @@
 using System;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -89,5 +87,18 @@ public class NativeButtonSource : Il2CppSystem.Object
     public NativeButtonSource(IntPtr pointer)
         : base(pointer)
     {
+    }
+
+    /// <summary>
+    /// Allocates a new native object, then runs its native constructor with the button index.
+    /// </summary>
+    public unsafe NativeButtonSource(int buttonIndex)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeButtonSource>.NativeClassPtr))
+    {
+        IntPtr intPtr;
+        var ptr = stackalloc IntPtr[1];
+        *ptr = (IntPtr)(&buttonIndex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 }

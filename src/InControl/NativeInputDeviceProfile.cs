@@ -1,11 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -120,7 +117,7 @@ public class NativeInputDeviceProfile : InputDeviceProfile
 		IntPtr exc = default(IntPtr);
 		// Any native exception comes back in exc and is rethrown here as a managed exception, so
 		// no result is used after a failed call.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -137,7 +134,7 @@ public class NativeInputDeviceProfile : InputDeviceProfile
 		// the value's data, so the boxed object is unboxed rather than passed directly. A null
 		// deviceInfo throws here.
 		intPtr[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(deviceInfo));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_NativeDeviceInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_NativeDeviceInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime invoke always returns the bool boxed, so it is unboxed and read back.
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -152,7 +149,7 @@ public class NativeInputDeviceProfile : InputDeviceProfile
 		void** intPtr = stackalloc void*[1];
 		// The device info is unboxed here for the same by-value reason as in Matches.
 		intPtr[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(deviceInfo));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LastResortMatches_Internal_Boolean_NativeDeviceInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LastResortMatches_Internal_Boolean_NativeDeviceInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -168,7 +165,7 @@ public class NativeInputDeviceProfile : InputDeviceProfile
 		// The matcher array is a reference type, so its object pointer goes in as is, with no
 		// unboxing. A null array is passed as a zero pointer, not rejected.
 		intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(matchers);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Private_Boolean_NativeDeviceInfo_Il2CppReferenceArray_1_NativeInputDeviceMatcher_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Private_Boolean_NativeDeviceInfo_Il2CppReferenceArray_1_NativeInputDeviceMatcher_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}

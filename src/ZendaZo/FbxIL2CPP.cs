@@ -1,4 +1,3 @@
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
 using System;
