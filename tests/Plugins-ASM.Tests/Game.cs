@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Il2CppInterop.Runtime.Runtime;
 using Xunit;
 
@@ -28,7 +29,7 @@ public static class Game
 
 	private static readonly string[] DeviceArgument = { "InControl.InputDevice" };
 
-	public static NativeClass DeviceInfo, DeviceMatcher, Device, LogMessage, Singleton, LobbyManager, LobbyTransaction, ActivityManager, Activity;
+	public static NativeClass DeviceInfo, DeviceMatcher, Device, LogMessage, Singleton, LobbyManager, LobbyMethods, ActivityManager, ActivityMethods, Activity;
 
 	static Game()
 	{
@@ -230,6 +231,104 @@ public static class Game
 
 	private static void DeclareDiscord()
 	{
+		NativeMethodBody Accessor(string field, Func<IntPtr, IntPtr, IntPtr> change) => call =>
+		{
+			GameAssembly.Set(call.This, field, change(GameAssembly.Get<IntPtr>(call.This, field), call.Args[0]));
+			return IntPtr.Zero;
+		};
+		NativeClass Manager(string name, string[] events, params string[] handlers)
+		{
+			NativeClass manager = Define("Discord", name).AddField("MethodsStructure", typeof(object))
+				.AddMethod("get_Methods", None, call => GameAssembly.Get<IntPtr>(call.This, "MethodsStructure"));
+			foreach (string handler in handlers.Concat(events.Select(e => e.Split(':')[1])))
+			{
+				manager.AddNested(handler);
+			}
+			foreach ((string field, string handler) in events.Select(e => (e.Split(':')[0], $"Discord.{name}.{e.Split(':')[1]}")))
+			{
+				manager.AddField(field, typeof(object))
+					.AddMethod("add_" + field, new[] { handler }, Accessor(field, GameAssembly.CombineDelegates))
+					.AddMethod("remove_" + field, new[] { handler }, Accessor(field, GameAssembly.RemoveDelegates));
+			}
+			return manager;
+		}
+
+		NativeClass transaction = Define("Discord", "LobbyTransaction", null, true).AddField("Id", typeof(long));
+		NativeClass query = Define("Discord", "LobbySearchQuery", null, true).AddField("Limit", typeof(int));
+		LobbyManager = Manager("LobbyManager",
+			new[] { "OnLobbyUpdate:LobbyUpdateHandler", "OnLobbyDelete:LobbyDeleteHandler", "OnMemberConnect:MemberConnectHandler", "OnMemberUpdate:MemberUpdateHandler", "OnMemberDisconnect:MemberDisconnectHandler", "OnLobbyMessage:LobbyMessageHandler", "OnSpeaking:SpeakingHandler", "OnNetworkMessage:NetworkMessageHandler" },
+			"CreateLobbyHandler", "ConnectLobbyWithActivitySecretHandler", "SearchHandler")
+			.AddField("Transactions", typeof(long)).AddField("LobbyTotal", typeof(int)).AddField("LobbiesFound", typeof(int)).AddField("Flushes", typeof(int))
+			.AddMethod("GetLobbyCreateTransaction", None, call =>
+			{
+				GameAssembly.Set(call.This, "Transactions", GameAssembly.Get<long>(call.This, "Transactions") + 1);
+				IntPtr made = transaction.New();
+				GameAssembly.Set(made, "Id", GameAssembly.Get<long>(call.This, "Transactions"));
+				return made;
+			})
+			.AddMethod("CreateLobby", new[] { "Discord.LobbyTransaction", "Discord.LobbyManager.CreateLobbyHandler" }, call =>
+			{
+				GameAssembly.InvokeDelegate(call.Args[1], 0, GameAssembly.Get<long>(Boxed(call.Args[0]), "Id"));
+				return IntPtr.Zero;
+			})
+			.AddMethod("ConnectLobbyWithActivitySecret", new[] { "System.String", "Discord.LobbyManager.ConnectLobbyWithActivitySecretHandler" }, call =>
+			{
+				if (string.IsNullOrEmpty(call.String(0)))
+				{
+					throw new ArgumentException("No lobby has an empty secret.");
+				}
+				GameAssembly.InvokeDelegate(call.Args[1], 0, call.String(0));
+				return IntPtr.Zero;
+			})
+			.AddMethod("GetSearchQuery", None, call =>
+			{
+				IntPtr made = query.New();
+				GameAssembly.Set(made, "Limit", GameAssembly.Get<int>(call.This, "LobbyTotal"));
+				return made;
+			})
+			.AddMethod("Search", new[] { "Discord.LobbySearchQuery", "Discord.LobbyManager.SearchHandler" }, call =>
+			{
+				GameAssembly.Set(call.This, "LobbiesFound", GameAssembly.Get<int>(Boxed(call.Args[0]), "Limit"));
+				GameAssembly.InvokeDelegate(call.Args[1], 0);
+				return IntPtr.Zero;
+			})
+			.AddMethod("LobbyCount", None, call => GameAssembly.Box(GameAssembly.Get<int>(call.This, "LobbiesFound")))
+			.AddMethod("FlushNetwork", None, call =>
+			{
+				GameAssembly.Set(call.This, "Flushes", GameAssembly.Get<int>(call.This, "Flushes") + 1);
+				return IntPtr.Zero;
+			});
+		LobbyMethods = LobbyManager.AddNested("FFIMethods", null, true);
+
+		Activity = Define("Discord", "Activity", null, true).AddField("State", typeof(string));
+		ActivityManager = Manager("ActivityManager",
+			new[] { "OnActivityJoin:ActivityJoinHandler", "OnActivitySpectate:ActivitySpectateHandler", "OnActivityJoinRequest:ActivityJoinRequestHandler", "OnActivityInvite:ActivityInviteHandler" },
+			"UpdateActivityHandler", "ClearActivityHandler")
+			.AddField("Command", typeof(string)).AddField("Registrations", typeof(int)).AddField("State", typeof(string))
+			.AddMethod("RegisterCommand", None, call =>
+			{
+				GameAssembly.Set(call.This, "Registrations", GameAssembly.Get<int>(call.This, "Registrations") + 1);
+				return IntPtr.Zero;
+			})
+			.AddMethod("RegisterCommand", new[] { "System.String" }, call =>
+			{
+				GameAssembly.Set(call.This, "Command", call.Args[0]);
+				GameAssembly.Set(call.This, "Registrations", GameAssembly.Get<int>(call.This, "Registrations") + 1);
+				return IntPtr.Zero;
+			})
+			.AddMethod("UpdateActivity", new[] { "Discord.Activity", "Discord.ActivityManager.UpdateActivityHandler" }, call =>
+			{
+				GameAssembly.Set(call.This, "State", GameAssembly.Get<IntPtr>(Boxed(call.Args[0]), "State"));
+				GameAssembly.InvokeDelegate(call.Args[1], 0);
+				return IntPtr.Zero;
+			})
+			.AddMethod("ClearActivity", new[] { "Discord.ActivityManager.ClearActivityHandler" }, call =>
+			{
+				GameAssembly.Set(call.This, "State", IntPtr.Zero);
+				GameAssembly.InvokeDelegate(call.Args[0], 0);
+				return IntPtr.Zero;
+			});
+		ActivityMethods = ActivityManager.AddNested("FFIMethods", null, true);
 	}
 
 	private static void DeclareZendaZo()
