@@ -341,5 +341,19 @@ public static class Game
 			.AddField("editorFilename", typeof(string)).AddField("runtimeFilename", typeof(string)).AddField("logLevel", typeof(int))
 			.AddMethod("Start", None, Logged("Start"), 100663297)
 			.AddMethod(".ctor", None, Logged(".ctor"), 100663303);
+		NativeClass behaviour = Define("ZendaZo", "FbxCustomPropertyBehaviour", monoBehaviour);
+		uint token = 100663317;
+		foreach (string name in new[] { "FbxMaterialCustomProperties", "FbxMeshCustomProperties", "FbxNodeCustomProperties", "FbxSkinnedMeshCustomProperties", "FbxTerrainCustomProperties", "FbxTextureCustomProperties" })
+		{
+			Define("ZendaZo", name, behaviour).AddMethod(".ctor", None, Logged(".ctor"), token++);
+		}
+		NativeClass multicastDelegate = GameAssembly.DefineClass("mscorlib.dll", "System", "MulticastDelegate");
+		NativeMethodBody EndInvoke = call =>
+		{
+			Log.Add(($"{call.Class.Name}.EndInvoke {call.Args[0]}", call.This));
+			return IntPtr.Zero;
+		};
+		Define("ZendaZo", "FbxSkinnedMeshCallback", multicastDelegate).AddMethod("EndInvoke", new[] { "System.IAsyncResult" }, EndInvoke, 100663346);
+		Define("ZendaZo", "FbxMaterialCallback", multicastDelegate).AddMethod("EndInvoke", new[] { "System.IAsyncResult" }, EndInvoke, 100663350);
 	}
 }
