@@ -8,10 +8,7 @@ public sealed class CallerCountAttribute : Attribute
 {
 	public CallerCountAttribute(int count)
 	{
-		Count = count;
 	}
-
-	public int Count { get; }
 }
 
 public sealed class CachedScanResultsAttribute : Attribute
