@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace InControl
 {
 	/// <summary>
-	/// Managed proxy for a boxed native device matcher: a device matches when vendor, product and version all do.
+	/// Managed proxy for a boxed native device matcher: a vendor, product and version number.
 	/// </summary>
 	public sealed class InputDeviceMatcher : Il2CppSystem.ValueType
 	{
