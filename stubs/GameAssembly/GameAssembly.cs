@@ -74,18 +74,7 @@ public static unsafe class GameAssembly
 		return nested?.Pointer ?? IntPtr.Zero;
 	}
 
-	internal static IntPtr FindField(IntPtr klass, string name)
-	{
-		for (NativeClass owner = Class(klass); owner != null; owner = owner.Parent)
-		{
-			NativeClass.Field field = owner.Fields.Find(candidate => candidate.Name == name);
-			if (field != null)
-			{
-				return field.Handle;
-			}
-		}
-		return IntPtr.Zero;
-	}
+	internal static IntPtr FindField(IntPtr klass, string name) => Class(klass)?.LookupField(name)?.Handle ?? IntPtr.Zero;
 
 	internal static IntPtr FindMethod(IntPtr klass, Predicate<NativeClass.Method> match)
 	{

@@ -201,7 +201,8 @@ public sealed unsafe class NativeClass
 		return false;
 	}
 
-	internal Field FindField(string name)
+	/// <summary>A field of this class or of a parent, or null.</summary>
+	internal Field LookupField(string name)
 	{
 		for (NativeClass klass = this; klass != null; klass = klass.Parent)
 		{
@@ -211,8 +212,10 @@ public sealed unsafe class NativeClass
 				return field;
 			}
 		}
-		throw new MissingFieldException(Name, name);
+		return null;
 	}
+
+	internal Field FindField(string name) => LookupField(name) ?? throw new MissingFieldException(Name, name);
 
 	internal void RunClassInit()
 	{

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Xunit;
 
@@ -45,6 +46,8 @@ public static class Game
 	}
 
 	public static bool Ran(string method, IntPtr self) => Log.Contains((method, self));
+
+	public static string ClassName(Il2CppObjectBase obj) => GameAssembly.ClassOf(obj.Pointer).Name;
 
 	private static NativeClass Define(string ns, string name, NativeClass parent = null, bool isValueType = false)
 	{

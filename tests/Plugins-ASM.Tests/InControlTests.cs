@@ -19,8 +19,6 @@ public class InControlTests
 {
 	public InControlTests() => Game.Start();
 
-	private static string ClassName(Il2CppObjectBase obj) => GameAssembly.ClassOf(obj.Pointer).Name;
-
 	private static NativeClass ClassOf<T>() => GameAssembly.Class(Il2CppClassPointerStore<T>.NativeClassPtr);
 
 	[Fact]
@@ -30,8 +28,8 @@ public class InControlTests
 		IntPtr existing = ClassOf<Xbox360MacProfile>().New();
 		var wrapped = new Xbox360MacProfile(existing);
 
-		Assert.Equal(new[] { "Xbox360MacProfile", "HoriPadUltimateMacProfile", "LogitechF310ModeXWindowsNativeProfile" }, profiles.Select(ClassName));
-		Assert.All(profiles, profile => Assert.True(Game.Ran(ClassName(profile) + "..ctor", profile.Pointer)));
+		Assert.Equal(new[] { "Xbox360MacProfile", "HoriPadUltimateMacProfile", "LogitechF310ModeXWindowsNativeProfile" }, profiles.Select(Game.ClassName));
+		Assert.All(profiles, profile => Assert.True(Game.Ran(Game.ClassName(profile) + "..ctor", profile.Pointer)));
 		Assert.Equal(existing, wrapped.Pointer);
 		Assert.False(Game.Ran("Xbox360MacProfile..ctor", existing));
 	}
@@ -58,7 +56,7 @@ public class InControlTests
 
 	private static string Describe(InputControlMapping mapping)
 	{
-		return $"{mapping.Handle}|{mapping.Target}|{ClassName(mapping.Source)}:{GameAssembly.Get<int>(mapping.Source.Pointer, "Index")}|{mapping.IgnoreInitialZeroValue}|{mapping.Invert}|{mapping.Raw}|{mapping.Scale}";
+		return $"{mapping.Handle}|{mapping.Target}|{Game.ClassName(mapping.Source)}:{GameAssembly.Get<int>(mapping.Source.Pointer, "Index")}|{mapping.IgnoreInitialZeroValue}|{mapping.Invert}|{mapping.Raw}|{mapping.Scale}";
 	}
 
 	[Fact]
@@ -66,7 +64,7 @@ public class InControlTests
 	{
 		var profile = new LogitechF710MacProfile();
 
-		Assert.Equal("UnityInputDeviceProfile", ClassName(profile));
+		Assert.Equal("UnityInputDeviceProfile", Game.ClassName(profile));
 		Assert.True(Game.Ran("UnityInputDeviceProfile..ctor", profile.Pointer));
 		Assert.Equal(("Logitech F710 Gamepad", "Logitech F710 Gamepad on OS X"), (profile.Name, profile.Meta));
 		Assert.Equal((InputDeviceClass.Controller, InputDeviceStyle.LogitechF710), (profile.DeviceClass, profile.DeviceStyle));
@@ -219,11 +217,11 @@ public class InControlTests
 		Assert.Equal((false, null, null), (CubeSingleton.hasInstance, CubeSingleton.instance, CubeSingleton.GetInstance()));
 		CubeSingleton.CreateInstance();
 		CubeController created = CubeSingleton.instance;
-		Assert.Equal(("CubeController", true), (ClassName(created), CubeSingleton.hasInstance));
+		Assert.Equal(("CubeController", true), (Game.ClassName(created), CubeSingleton.hasInstance));
 		Assert.Equal(created.Pointer, CubeSingleton.Instance.Pointer);
 		Assert.Equal(created.Pointer, CubeSingleton.GetInstance().Pointer);
 		Assert.False(ExporterSingleton.hasInstance);
-		Assert.Equal("FbxCustomPropertyExporterExample", ClassName(ExporterSingleton.Instance));
+		Assert.Equal("FbxCustomPropertyExporterExample", Game.ClassName(ExporterSingleton.Instance));
 		Assert.True(ExporterSingleton.hasInstance);
 
 		var component = new CubeSingleton();

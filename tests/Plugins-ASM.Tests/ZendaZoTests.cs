@@ -15,8 +15,6 @@ public class ZendaZoTests
 {
 	public ZendaZoTests() => Game.Start();
 
-	private static string ClassName(Il2CppObjectBase obj) => GameAssembly.ClassOf(obj.Pointer).Name;
-
 	[Fact]
 	public void ExporterAndCustomPropertiesRunTheirOwnNativeMethods()
 	{
@@ -37,8 +35,8 @@ public class ZendaZoTests
 		Assert.Equal(("editor.fbx", "runtime.fbx", 2), (GameAssembly.ReadString(GameAssembly.Get<IntPtr>(p, "editorFilename")), GameAssembly.ReadString(GameAssembly.Get<IntPtr>(p, "runtimeFilename")), GameAssembly.Get<int>(p, "logLevel")));
 		GameAssembly.Set(p, "logLevel", 3);
 		Assert.Equal(("editor.fbx", "runtime.fbx", 3), (exporter.editorFilename, exporter.runtimeFilename, exporter.logLevel));
-		Assert.Equal(properties.Select(property => property.GetType().Name), properties.Select(ClassName));
-		Assert.All(properties, property => Assert.True(Game.Ran(ClassName(property) + "..ctor", property.Pointer)));
+		Assert.Equal(properties.Select(property => property.GetType().Name), properties.Select(Game.ClassName));
+		Assert.All(properties, property => Assert.True(Game.Ran(Game.ClassName(property) + "..ctor", property.Pointer)));
 	}
 
 	[Fact]
@@ -59,7 +57,7 @@ public class ZendaZoTests
 		m.EndInvoke(result);
 
 		Assert.Equal(new[] { $"a {node} 5 {renderer} 9", $"b {node} 5 {renderer} 9", $"b {node} 6 {renderer} 9", $"m {node} 7 8 {materials}" }, calls);
-		Assert.Equal(("FbxSkinnedMeshCallback", "FbxMaterialCallback"), (ClassName(both), ClassName(m)));
+		Assert.Equal(("FbxSkinnedMeshCallback", "FbxMaterialCallback"), (Game.ClassName(both), Game.ClassName(m)));
 		Assert.Null(a - a);
 		Assert.True(Game.Ran($"FbxSkinnedMeshCallback.EndInvoke {result.Pointer}", both.Pointer));
 		Assert.True(Game.Ran($"FbxMaterialCallback.EndInvoke {result.Pointer}", m.Pointer));
