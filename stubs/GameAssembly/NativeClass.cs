@@ -99,8 +99,6 @@ public sealed unsafe class NativeClass
 	/// <summary>Size of an object of this class, header included; a parent's fields come first.</summary>
 	public int InstanceSize { get; private set; }
 
-	public NativeClass Definition { get; private set; }
-
 	public NativeClass[] GenericArguments { get; private set; } = Array.Empty<NativeClass>();
 
 	/// <summary>
@@ -164,7 +162,6 @@ public sealed unsafe class NativeClass
 		{
 			instance = new NativeClass(Namespace, $"{Name}[{string.Join(",", arguments.Select(argument => argument.Name))}]", Parent, IsValueType)
 			{
-				Definition = this,
 				GenericArguments = arguments,
 				InstanceSize = InstanceSize,
 				classInit = classInit,
