@@ -70,26 +70,26 @@ namespace InControl
 					Source = UnityInputDeviceProfile.Analog(10)
 				}
 			};
-			// The face buttons are rotated against the labels on the pad: button 0 is X but drives
-			// Action1, button 1 is A and drives Action2, and button 2 is B and drives Action3.
+			// In this mode the face buttons come in the order X, A, B, Y: button 0 is X and drives
+			// Action3, button 1 is A and drives Action1, and button 2 is B and drives Action2.
 			base.Buttons = new InputControlMapping[]
 			{
 				new InputControlMapping
 				{
 					Handle = "X",
-					Target = InputControlType.Action1,
+					Target = InputControlType.Action3,
 					Source = UnityInputDeviceProfile.Button(0)
 				},
 				new InputControlMapping
 				{
 					Handle = "A",
-					Target = InputControlType.Action2,
+					Target = InputControlType.Action1,
 					Source = UnityInputDeviceProfile.Button(1)
 				},
 				new InputControlMapping
 				{
 					Handle = "B",
-					Target = InputControlType.Action3,
+					Target = InputControlType.Action2,
 					Source = UnityInputDeviceProfile.Button(2)
 				},
 				new InputControlMapping

@@ -98,6 +98,15 @@ public class InControlTests
 			"Left Stick Button|LeftStickButton|UnityButtonSource:8|False|False|False|0",
 			"Right Stick Button|RightStickButton|UnityButtonSource:9|False|False|False|0",
 		}, Enumerable.Range(0, profile.Buttons.Length).Select(i => Describe(profile.Buttons[i])));
+
+		var directInput = new LogitechF710ModeDWinProfile();
+		Assert.Equal(new[]
+		{
+			"X|Action3|UnityButtonSource:0|False|False|False|0",
+			"A|Action1|UnityButtonSource:1|False|False|False|0",
+			"B|Action2|UnityButtonSource:2|False|False|False|0",
+			"Y|Action4|UnityButtonSource:3|False|False|False|0",
+		}, Enumerable.Range(0, 4).Select(i => Describe(directInput.Buttons[i])));
 	}
 
 	[Fact]
