@@ -10,7 +10,7 @@ namespace InControl
             global::System.IntPtr* args = null;
             // The managed object already wraps a freshly allocated native instance; this runs the
             // native parameterless constructor on it, with no arguments passed.
-            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AutoDiscover.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AutoDiscover.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // A native exception is only reported through the out pointer, so it must be rethrown
             // here or construction would silently succeed.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -24,7 +24,7 @@ namespace InControl
             IntPtr* param = null;
             // The constructor takes no arguments, so a null argument array is passed; the return
             // value is unused.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             // Rethrows any exception raised inside the native constructor as a managed exception
             // rather than leaving a half-built object silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);

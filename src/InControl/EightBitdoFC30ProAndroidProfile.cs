@@ -24,7 +24,7 @@ namespace InControl
             IntPtr* param = null;
             // No constructor arguments, so the argument array is null and the return value is
             // ignored.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             // Turns an exception from the native constructor into a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -22,7 +22,7 @@ namespace InControl
             IntPtr exc;
             IntPtr* param = null;
             // The null argument array matches a constructor that takes no arguments.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             // Raises a managed exception if the native constructor threw.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -57,7 +57,7 @@ namespace InControl
         {
             IntPtr exc;
             IntPtr* param = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             // Surfaces native constructor failures as managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -88,7 +88,7 @@ namespace InControl
         {
             IntPtr exc;
             IntPtr* param = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             // Native constructor errors are rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

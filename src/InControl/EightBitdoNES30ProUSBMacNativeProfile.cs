@@ -37,11 +37,11 @@ public class EightBitdoNES30ProUSBMacNativeProfile : NativeInputDeviceProfile
     {
         // The chained call has already allocated the native object. The native constructor now
         // runs on it.
-        IntPtr intPtr;
+        IntPtr exc;
         // The native constructor takes no arguments, so no argument array is passed.
         IntPtr* ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

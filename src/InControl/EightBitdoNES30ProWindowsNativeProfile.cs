@@ -36,11 +36,11 @@ public class EightBitdoNES30ProWindowsNativeProfile : NativeInputDeviceProfile
     {
         // The native object exists once the chained call returns. Here its no-argument constructor
         // runs.
-        IntPtr intPtr;
+        IntPtr exc;
         IntPtr* ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // Native constructor errors are rethrown as managed exceptions.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

@@ -23,7 +23,7 @@ namespace InControl
             IntPtr* param = null;
             // No constructor arguments, so the argument array is null and the return value is
             // unused.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             // Rethrows a native constructor exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -57,7 +57,7 @@ namespace InControl
         {
             IntPtr exc;
             IntPtr* param = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             // Native failures surface here as managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -87,7 +87,7 @@ namespace InControl
         {
             IntPtr exc;
             IntPtr* param = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             // Rethrows native constructor errors.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -23,7 +23,7 @@ namespace InControl
             IntPtr* param = null;
             // The null argument array matches the parameterless constructor; the result is
             // discarded.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             // Raises a managed exception if native construction threw.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -57,7 +57,7 @@ namespace InControl
         {
             IntPtr exc;
             IntPtr* param = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             // Surfaces native constructor failures.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -87,7 +87,7 @@ namespace InControl
         {
             IntPtr exc;
             IntPtr* param = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             // Rethrows native constructor errors.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -22,7 +22,7 @@ namespace InControl
             IntPtr exc;
             IntPtr* param = null;
             // No arguments, so the argument array is null; the return value is ignored.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             // Converts a native constructor exception into a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -24,7 +24,7 @@ namespace InControl
             IntPtr* param = null;
             // The constructor takes no arguments, so the argument array is null and the result is
             // unused.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             // Rethrows any native constructor exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -34,22 +34,22 @@ namespace InControl
 		/// </summary>
 		public unsafe InputControlMapping() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputControlMapping>.NativeClassPtr))
 		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(InputControlMapping.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(InputControlMapping.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		public unsafe string Handle
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Handle));
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Handle));
+				return IL2CPP.Il2CppStringToManaged(pointer);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Handle)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Handle)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -69,13 +69,13 @@ namespace InControl
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Source));
-				return (intPtr != IntPtr.Zero) ? new InputControlSource(intPtr) : null;
+				IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Source));
+				return (pointer != IntPtr.Zero) ? new InputControlSource(pointer) : null;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Source)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Source)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

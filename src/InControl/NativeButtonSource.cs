@@ -47,15 +47,15 @@ public class NativeButtonSource : Il2CppSystem.Object
     {
         // Fails early if this wrapper has no native object, before any argument is marshalled.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
+        IntPtr exc;
         // Holds the single argument that the native method takes.
         var ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(inputDevice);
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetValue_Public_Virtual_Final_New_Single_InputDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetValue_Public_Virtual_Final_New_Single_InputDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // Any native exception is rethrown here, so a failed call never reaches the unbox below.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns its float boxed. Unboxing gives a pointer to the value.
-        return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(0)]
@@ -63,13 +63,13 @@ public class NativeButtonSource : Il2CppSystem.Object
     public virtual unsafe bool GetState(InputDevice inputDevice)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
+        IntPtr exc;
         var ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(inputDevice);
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetState_Public_Virtual_Final_New_Boolean_InputDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetState_Public_Virtual_Final_New_Boolean_InputDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // Rethrows a native exception before the boxed bool is read.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
     }
 
     static NativeButtonSource()
@@ -95,10 +95,10 @@ public class NativeButtonSource : Il2CppSystem.Object
     public unsafe NativeButtonSource(int buttonIndex)
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeButtonSource>.NativeClassPtr))
     {
-        IntPtr intPtr;
+        IntPtr exc;
         var ptr = stackalloc IntPtr[1];
         *ptr = (IntPtr)(&buttonIndex);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -79,17 +79,17 @@ public class NativeInputDeviceProfile : InputDeviceProfile
 			// The field's address is the object's address plus the field offset. The raw reference
 			// stored there is read directly, and a zero pointer is returned as null rather than as
 			// an empty wrapper.
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Matchers);
-			IntPtr intPtr = Marshal.ReadIntPtr(num);
-			return (intPtr != IntPtr.Zero) ? new Il2CppReferenceArray<NativeInputDeviceMatcher>(intPtr) : null;
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Matchers);
+			IntPtr pointer = Marshal.ReadIntPtr(fieldPtr);
+			return (pointer != IntPtr.Zero) ? new Il2CppReferenceArray<NativeInputDeviceMatcher>(pointer) : null;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write must go through the GC write barrier so the collector sees the new
 			// reference. The value is converted without a null check, so assigning null clears the
 			// native field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Matchers), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Matchers), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -97,15 +97,15 @@ public class NativeInputDeviceProfile : InputDeviceProfile
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastResortMatchers);
-			IntPtr intPtr = Marshal.ReadIntPtr(num);
-			return (intPtr != IntPtr.Zero) ? new Il2CppReferenceArray<NativeInputDeviceMatcher>(intPtr) : null;
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastResortMatchers);
+			IntPtr pointer = Marshal.ReadIntPtr(fieldPtr);
+			return (pointer != IntPtr.Zero) ? new Il2CppReferenceArray<NativeInputDeviceMatcher>(pointer) : null;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Same write-barrier rule as Matchers, and null is allowed here too.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastResortMatchers), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastResortMatchers), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -129,15 +129,15 @@ public class NativeInputDeviceProfile : InputDeviceProfile
 		// the pointer is fetched again for the invoke below.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** intPtr = stackalloc void*[1];
+		void** args = stackalloc void*[1];
 		// The native method takes NativeDeviceInfo by value. The runtime invoke wants a pointer to
 		// the value's data, so the boxed object is unboxed rather than passed directly. A null
 		// deviceInfo throws here.
-		intPtr[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(deviceInfo));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_NativeDeviceInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+		args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(deviceInfo));
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_NativeDeviceInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime invoke always returns the bool boxed, so it is unboxed and read back.
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(4)]
@@ -146,12 +146,12 @@ public class NativeInputDeviceProfile : InputDeviceProfile
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** intPtr = stackalloc void*[1];
+		void** args = stackalloc void*[1];
 		// The device info is unboxed here for the same by-value reason as in Matches.
-		intPtr[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(deviceInfo));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LastResortMatches_Internal_Boolean_NativeDeviceInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+		args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(deviceInfo));
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LastResortMatches_Internal_Boolean_NativeDeviceInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(4)]
@@ -160,14 +160,14 @@ public class NativeInputDeviceProfile : InputDeviceProfile
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** intPtr = stackalloc void*[2];
-		intPtr[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(deviceInfo));
+		void** args = stackalloc void*[2];
+		args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(deviceInfo));
 		// The matcher array is a reference type, so its object pointer goes in as is, with no
 		// unboxing. A null array is passed as a zero pointer, not rejected.
-		intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(matchers);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Private_Boolean_NativeDeviceInfo_Il2CppReferenceArray_1_NativeInputDeviceMatcher_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(matchers);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Private_Boolean_NativeDeviceInfo_Il2CppReferenceArray_1_NativeInputDeviceMatcher_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	static NativeInputDeviceProfile()

@@ -35,11 +35,11 @@ public class NintendoSwitchProMacNativeProfile : NativeInputDeviceProfile
     {
         // The native object is allocated first. The parameterless native constructor is then
         // invoked on it.
-        IntPtr intPtr;
+        IntPtr exc;
         IntPtr* ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // A native constructor failure surfaces as a managed exception.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

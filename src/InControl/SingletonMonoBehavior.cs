@@ -18,15 +18,12 @@ public class SingletonPrefabAttribute : Il2CppSystem.Attribute
 	public unsafe SingletonPrefabAttribute(string name)
 		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SingletonPrefabAttribute>.NativeClassPtr))
 	{
-		// The native invoke takes an array of argument pointers. Here that array has a single slot
+		// The native invoke takes an array of argument pointers. Here that array is a single slot
 		// holding the native copy of name.
-		nint ptr = default(nint);
-		nint* ptr2 = (nint*)(void*)(&ptr);
-		*ptr2 = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
-		void* obj = ptr2;
+		nint args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
 		// The native pointer is required to be non-null, so a wrapper without a native object
 		// stops here instead of reaching the native call.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&args, out var exc);
 		// A native exception is returned through exc and rethrown as a managed exception, so
 		// failures never pass silently.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -61,10 +58,10 @@ public class SingletonPrefabAttribute : Il2CppSystem.Attribute
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier lets the native garbage collector track the new string reference.
 			// A plain pointer store would skip that step.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name)), IL2CPP.ManagedStringToIl2Cpp(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 }
@@ -101,10 +98,9 @@ public class SingletonMonoBehavior<T, P> : MonoBehaviour where T : MonoBehaviour
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 544123, RefRangeStart = 544067, XrefRangeEnd = 544067, XrefRangeStart = 544058, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			void* obj = null;
 			// This is a static native method, so the target pointer is zero and no argument array
 			// is passed.
-			nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0, 0, (void**)obj, out var exc);
+			nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0, 0, null, out var exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(ret, isFieldPointer: false, valueTypeWrapperType: true);
 		}
@@ -114,8 +110,7 @@ public class SingletonMonoBehavior<T, P> : MonoBehaviour where T : MonoBehaviour
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 544178, XrefRangeStart = 544123, MetadataInitFlagRva = 53623039L, MetadataInitTokenRva = 41147744L)]
 	public unsafe static void CreateInstance()
 	{
-		void* obj = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateInstance_Private_Static_Void_0, 0, (void**)obj, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateInstance_Private_Static_Void_0, 0, null, out var exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -123,8 +118,7 @@ public class SingletonMonoBehavior<T, P> : MonoBehaviour where T : MonoBehaviour
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 544371, XrefRangeStart = 544178, MetadataInitTokenRva = 41147816L, MetadataInitFlagRva = 53623040L)]
 	public unsafe static T GetInstance()
 	{
-		void* obj = null;
-		nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Private_Static_T_0, 0, (void**)obj, out var exc);
+		nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Private_Static_T_0, 0, null, out var exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(ret, isFieldPointer: false, valueTypeWrapperType: true);
 	}
@@ -134,8 +128,7 @@ public class SingletonMonoBehavior<T, P> : MonoBehaviour where T : MonoBehaviour
 	public unsafe bool EnforceSingleton()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		void* obj = null;
-		nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnforceSingleton_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+		nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnforceSingleton_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native bool comes back boxed, so it is unboxed and read in place.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ret);
@@ -146,8 +139,7 @@ public class SingletonMonoBehavior<T, P> : MonoBehaviour where T : MonoBehaviour
 	public unsafe bool EnforceSingletonComponent()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		void* obj = null;
-		nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnforceSingletonComponent_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+		nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnforceSingletonComponent_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ret);
 	}
@@ -157,8 +149,7 @@ public class SingletonMonoBehavior<T, P> : MonoBehaviour where T : MonoBehaviour
 	public unsafe void OnDestroy()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		void* obj = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -167,8 +158,7 @@ public class SingletonMonoBehavior<T, P> : MonoBehaviour where T : MonoBehaviour
 	public unsafe SingletonMonoBehavior()
 		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SingletonMonoBehavior<T, P>>.NativeClassPtr))
 	{
-		void* obj = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -234,9 +224,8 @@ public class SingletonMonoBehavior<T, P> : MonoBehaviour where T : MonoBehaviour
 		{
 			nint value = default(nint);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_lockObject, (void*)(&value));
-			nint num = value;
 			// A zero pointer in the native field maps to null instead of a wrapper around nothing.
-			return (num == 0) ? null : new Il2CppSystem.Object(num);
+			return (value == 0) ? null : new Il2CppSystem.Object(value);
 		}
 		set
 		{

@@ -41,9 +41,9 @@ namespace InControl
 		/// </summary>
 		public unsafe UnityInputDeviceProfile() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityInputDeviceProfile>.NativeClassPtr))
 		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(UnityInputDeviceProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(UnityInputDeviceProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -51,12 +51,12 @@ namespace InControl
 		/// </summary>
 		protected static unsafe InputControlSource Analog(int index)
 		{
-			IntPtr intPtr;
+			IntPtr exc;
 			void** ptr = stackalloc void*[1];
 			*ptr = &index;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnityInputDeviceProfile.NativeMethodInfoPtr_Analog_Protected_Static_InputControlSource_Int32_0, IntPtr.Zero, ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return (intPtr2 != IntPtr.Zero) ? new InputControlSource(intPtr2) : null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnityInputDeviceProfile.NativeMethodInfoPtr_Analog_Protected_Static_InputControlSource_Int32_0, IntPtr.Zero, ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return (result != IntPtr.Zero) ? new InputControlSource(result) : null;
 		}
 
 		/// <summary>
@@ -64,25 +64,25 @@ namespace InControl
 		/// </summary>
 		protected static unsafe InputControlSource Button(int index)
 		{
-			IntPtr intPtr;
+			IntPtr exc;
 			void** ptr = stackalloc void*[1];
 			*ptr = &index;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnityInputDeviceProfile.NativeMethodInfoPtr_Button_Protected_Static_InputControlSource_Int32_0, IntPtr.Zero, ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return (intPtr2 != IntPtr.Zero) ? new InputControlSource(intPtr2) : null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnityInputDeviceProfile.NativeMethodInfoPtr_Button_Protected_Static_InputControlSource_Int32_0, IntPtr.Zero, ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return (result != IntPtr.Zero) ? new InputControlSource(result) : null;
 		}
 
 		public unsafe string Name
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Name));
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Name));
+				return IL2CPP.Il2CppStringToManaged(pointer);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Name)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Name)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -90,13 +90,13 @@ namespace InControl
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Meta));
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Meta));
+				return IL2CPP.Il2CppStringToManaged(pointer);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Meta)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Meta)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -128,13 +128,13 @@ namespace InControl
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Matchers));
-				return (intPtr != IntPtr.Zero) ? new Il2CppReferenceArray<InputDeviceMatcher>(intPtr) : null;
+				IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Matchers));
+				return (pointer != IntPtr.Zero) ? new Il2CppReferenceArray<InputDeviceMatcher>(pointer) : null;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Matchers)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Matchers)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -142,13 +142,13 @@ namespace InControl
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Analogs));
-				return (intPtr != IntPtr.Zero) ? new Il2CppReferenceArray<InputControlMapping>(intPtr) : null;
+				IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Analogs));
+				return (pointer != IntPtr.Zero) ? new Il2CppReferenceArray<InputControlMapping>(pointer) : null;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Analogs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Analogs)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -156,13 +156,13 @@ namespace InControl
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Buttons));
-				return (intPtr != IntPtr.Zero) ? new Il2CppReferenceArray<InputControlMapping>(intPtr) : null;
+				IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Buttons));
+				return (pointer != IntPtr.Zero) ? new Il2CppReferenceArray<InputControlMapping>(pointer) : null;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Buttons)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Buttons)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -170,13 +170,13 @@ namespace InControl
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_JoystickNames));
-				return (intPtr != IntPtr.Zero) ? new Il2CppStringArray(intPtr) : null;
+				IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_JoystickNames));
+				return (pointer != IntPtr.Zero) ? new Il2CppStringArray(pointer) : null;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_JoystickNames)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_JoystickNames)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -184,13 +184,13 @@ namespace InControl
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_JoystickRegex));
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_JoystickRegex));
+				return IL2CPP.Il2CppStringToManaged(pointer);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_JoystickRegex)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_JoystickRegex)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -198,13 +198,13 @@ namespace InControl
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_LastResortRegex));
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_LastResortRegex));
+				return IL2CPP.Il2CppStringToManaged(pointer);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_LastResortRegex)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_LastResortRegex)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -212,13 +212,13 @@ namespace InControl
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_UnsupportedPlatforms));
-				return (intPtr != IntPtr.Zero) ? new Il2CppStringArray(intPtr) : null;
+				IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_UnsupportedPlatforms));
+				return (pointer != IntPtr.Zero) ? new Il2CppStringArray(pointer) : null;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_UnsupportedPlatforms)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_UnsupportedPlatforms)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

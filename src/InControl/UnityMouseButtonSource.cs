@@ -19,13 +19,13 @@ namespace InControl
         [CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe UnityMouseButtonSource() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityMouseButtonSource>.NativeClassPtr))
         {
-            System.IntPtr intPtr = default(System.IntPtr);
+            System.IntPtr exc = default(System.IntPtr);
             // The native constructor takes no parameters, so a null argument array is passed.
             var ptr = (IntPtr*) null;
-            IL2CPP.il2cpp_runtime_invoke(UnityMouseButtonSource.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(UnityMouseButtonSource.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr, out exc);
             // A native exception reported through the out pointer is rethrown here as a managed
             // exception.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         // Methods
@@ -36,15 +36,15 @@ namespace InControl
             // Fails early if this wrapper has no native object, before the argument buffer is
             // built.
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-            System.IntPtr intPtr2;
+            System.IntPtr exc;
             // The argument array has one slot per parameter. The device may be null, and then a
             // zero pointer is passed.
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) inputDevice);
-            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(UnityMouseButtonSource.NativeMethodInfoPtr_GetValue_Public_Virtual_Final_New_Single_InputDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtr, out intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) inputDevice);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnityMouseButtonSource.NativeMethodInfoPtr_GetValue_Public_Virtual_Final_New_Single_InputDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed float, so unboxing yields a pointer to the value.
-            return *(float*) (void*) IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(float*) (void*) IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
@@ -52,13 +52,13 @@ namespace InControl
         public unsafe virtual bool GetState(InputDevice inputDevice)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-            System.IntPtr intPtr2;
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) inputDevice);
-            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(UnityMouseButtonSource.NativeMethodInfoPtr_GetState_Public_Virtual_Final_New_Boolean_InputDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtr, out intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            System.IntPtr exc;
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) inputDevice);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnityMouseButtonSource.NativeMethodInfoPtr_GetState_Public_Virtual_Final_New_Boolean_InputDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed bool, so unboxing yields a pointer to the value.
-            return *(bool*) (void*) IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(bool*) (void*) IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -92,13 +92,13 @@ namespace InControl
             {
                 // The field address is the object base plus the native field offset. Reads and
                 // writes touch memory directly without invoking native code.
-                System.IntPtr intPtr = ((System.IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(UnityMouseButtonSource.NativeFieldInfoPtr_ButtonId)));
-                return *(int*) (void*) intPtr;
+                System.IntPtr fieldPtr = ((System.IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(UnityMouseButtonSource.NativeFieldInfoPtr_ButtonId)));
+                return *(int*) (void*) fieldPtr;
             }
             set
             {
-                System.IntPtr intPtr = ((System.IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(UnityMouseButtonSource.NativeFieldInfoPtr_ButtonId)));
-                *(int*) (void*) intPtr = value;
+                System.IntPtr fieldPtr = ((System.IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(UnityMouseButtonSource.NativeFieldInfoPtr_ButtonId)));
+                *(int*) (void*) fieldPtr = value;
             }
         }
 

@@ -35,11 +35,11 @@ public class XTR55_G2_MacNativeProfile : NativeInputDeviceProfile
     {
         // Allocation happened in the chained call. This step runs the native constructor without
         // arguments.
-        IntPtr intPtr;
+        IntPtr exc;
         IntPtr* ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // Rethrows any exception raised by the native constructor.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

@@ -39,19 +39,19 @@ namespace RootMotion
 				// The field address is the native object base plus the runtime-reported offset.
 				// The offset is read on every access rather than hard-coded, so layout changes are
 				// picked up.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InspectorComment.NativeFieldInfoPtr_name));
+				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InspectorComment.NativeFieldInfoPtr_name));
 				// The slot holds a pointer to a native string, which is converted to a new managed
 				// string on each read.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
 			}
 			set
 			{
 				// Throws if this proxy has no native object behind it, before any pointer
 				// arithmetic happens.
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The store goes through the GC write barrier so the native collector sees the new
 				// string reference. A raw pointer write would bypass that.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(InspectorComment.NativeFieldInfoPtr_name)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(InspectorComment.NativeFieldInfoPtr_name)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -59,13 +59,13 @@ namespace RootMotion
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InspectorComment.NativeFieldInfoPtr_color));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InspectorComment.NativeFieldInfoPtr_color));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(InspectorComment.NativeFieldInfoPtr_color)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(InspectorComment.NativeFieldInfoPtr_color)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -80,31 +80,31 @@ namespace RootMotion
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 560044, XrefRangeEnd = 560051, MetadataInitTokenRva = 41178636L, MetadataInitFlagRva = 53635450L)]
 		public unsafe InspectorComment(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InspectorComment>.NativeClassPtr))
 		{
-			IntPtr intPtr;
+			IntPtr exc;
 			// The native invoke takes an array of argument pointers, one slot per parameter, here
 			// only the name.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
 			// Allocation happens in the chained constructor, and here the native constructor body
 			// runs on that fresh object.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InspectorComment.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(InspectorComment.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// A native exception comes back through the out pointer and is rethrown as a managed
 			// exception here. The result pointer is unused because constructors return nothing.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 560051, XrefRangeEnd = 560057, MetadataInitTokenRva = 41178600L, MetadataInitFlagRva = 53635451L)]
 		public unsafe InspectorComment(string name, string color) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InspectorComment>.NativeClassPtr))
 		{
-			IntPtr intPtr;
+			IntPtr exc;
 			// There are two slots in parameter order, name then colour, and they must match the
 			// native signature.
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
 			ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(color);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InspectorComment.NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(InspectorComment.NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		private static readonly IntPtr NativeFieldInfoPtr_name;

@@ -34,16 +34,16 @@ namespace RootMotion
 			{
 				// The address is the object base plus the runtime offset of the native field,
 				// taken fresh on each access.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LargeHeader.NativeFieldInfoPtr_name));
+				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LargeHeader.NativeFieldInfoPtr_name));
 				// The value is copied out as a new managed string on every read.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Writing through the GC write barrier keeps the native collector aware of the new
 				// string reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(LargeHeader.NativeFieldInfoPtr_name)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(LargeHeader.NativeFieldInfoPtr_name)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -51,13 +51,13 @@ namespace RootMotion
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LargeHeader.NativeFieldInfoPtr_color));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LargeHeader.NativeFieldInfoPtr_color));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(LargeHeader.NativeFieldInfoPtr_color)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(LargeHeader.NativeFieldInfoPtr_color)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -72,28 +72,28 @@ namespace RootMotion
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 560102, XrefRangeEnd = 560109, MetadataInitTokenRva = 41060196L, MetadataInitFlagRva = 53635459L)]
 		public unsafe LargeHeader(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LargeHeader>.NativeClassPtr))
 		{
-			IntPtr intPtr;
+			IntPtr exc;
 			// Holds one argument pointer for the single-string native constructor.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
 			// Invokes the native constructor body on the object freshly allocated by the chained
 			// constructor.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LargeHeader.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(LargeHeader.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// Converts any native exception returned through the out pointer into a managed throw.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 560109, XrefRangeEnd = 560115, MetadataInitTokenRva = 41060236L, MetadataInitFlagRva = 53635460L)]
 		public unsafe LargeHeader(string name, string color) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LargeHeader>.NativeClassPtr))
 		{
-			IntPtr intPtr;
+			IntPtr exc;
 			// Argument slots follow the native parameter order, name first and colour second.
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
 			ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(color);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LargeHeader.NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(LargeHeader.NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		private static readonly IntPtr NativeFieldInfoPtr_name;

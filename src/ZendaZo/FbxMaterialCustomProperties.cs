@@ -22,16 +22,16 @@ namespace ZendaZo
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 319855, RefRangeEnd = 319927, XrefRangeStart = 319855, XrefRangeEnd = 319927, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe FbxMaterialCustomProperties() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ZendaZo.FbxMaterialCustomProperties>.NativeClassPtr))
         {        
-            IntPtr intPtr;
+            IntPtr exc;
             // There are no arguments because the native constructor takes none.
             IntPtr* ptr = null;
             // Runs the native parameterless constructor on the object that il2cpp_object_new
             // already allocated; the argument pointer is null since there are no parameters.
-            IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FbxMaterialCustomProperties.NativeMethodInfoPtr__ctor_Public_Void_0, 
-                global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            // Native exceptions come back through intPtr instead of being thrown, and this call
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FbxMaterialCustomProperties.NativeMethodInfoPtr__ctor_Public_Void_0, 
+                global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            // Native exceptions come back through exc instead of being thrown, and this call
             // rethrows them so a failed constructor surfaces.
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>

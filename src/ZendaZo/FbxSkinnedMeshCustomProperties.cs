@@ -14,11 +14,11 @@ namespace ZendaZo
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 319855, RefRangeEnd = 319927, XrefRangeStart = 319855, XrefRangeEnd = 319927, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe FbxSkinnedMeshCustomProperties() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ZendaZo.FbxSkinnedMeshCustomProperties>.NativeClassPtr))
         {        
-            IntPtr intPtr;
+            IntPtr exc;
             IntPtr* ptr = null;
-            IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FbxSkinnedMeshCustomProperties.NativeMethodInfoPtr__ctor_Public_Void_0, 
-                global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FbxSkinnedMeshCustomProperties.NativeMethodInfoPtr__ctor_Public_Void_0, 
+                global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static FbxSkinnedMeshCustomProperties()

@@ -17,12 +17,12 @@ namespace InControl.NativeProfile
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 546077L, XrefRangeEnd = 546095L, MetadataInitTokenRva = 41138284L, MetadataInitFlagRva = 53666882L)]
         public unsafe HoriPadUltimateMacProfile() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HoriPadUltimateMacProfile>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr exc;
             // Runs the native constructor on the object allocated above, after the chained
             // constructor has wrapped it.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HoriPadUltimateMacProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(HoriPadUltimateMacProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // A native exception comes back only through this out value and is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static HoriPadUltimateMacProfile()

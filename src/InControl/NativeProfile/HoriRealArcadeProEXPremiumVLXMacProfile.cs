@@ -13,13 +13,13 @@ namespace InControl.NativeProfile
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 546113L, XrefRangeEnd = 546131L, MetadataInitTokenRva = 41138336L, MetadataInitFlagRva = 53666884L)]
         public unsafe HoriRealArcadeProEXPremiumVLXMacProfile() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HoriRealArcadeProEXPremiumVLXMacProfile>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr exc;
             // The native constructor runs only here, on memory that il2cpp_object_new allocated in
             // the chained call.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HoriRealArcadeProEXPremiumVLXMacProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(HoriRealArcadeProEXPremiumVLXMacProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Turns a native exception passed back in the out value into a managed throw, so a
             // failed construction is never silently ignored.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static HoriRealArcadeProEXPremiumVLXMacProfile()

@@ -16,9 +16,9 @@ namespace InControl.NativeProfile
         [CallerCount(0)]
         public unsafe HoriRealArcadeProEXSEMacProfile() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HoriRealArcadeProEXSEMacProfile>.NativeClassPtr))
         {
-            IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HoriRealArcadeProEXSEMacProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(HoriRealArcadeProEXSEMacProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static HoriRealArcadeProEXSEMacProfile()

@@ -13,13 +13,13 @@ namespace InControl.NativeProfile
         [CallerCount(0)]
         public unsafe HoriRealArcadeProHayabusaMacProfile() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HoriRealArcadeProHayabusaMacProfile>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr exc;
             // this already wraps the freshly allocated native object, so the native constructor
             // runs on that same object.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HoriRealArcadeProHayabusaMacProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(HoriRealArcadeProHayabusaMacProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Without this check, an exception thrown by the native constructor would go unnoticed
             // and leave a half-built object.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>

@@ -17,10 +17,10 @@ namespace InControl.NativeProfile
         [CallerCount(0)]
         public unsafe HoriXbox360GemPadExMacProfile() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HoriXbox360GemPadExMacProfile>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr exc;
             // The native constructor takes no arguments, so the argument list is null.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HoriXbox360GemPadExMacProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(HoriXbox360GemPadExMacProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static HoriXbox360GemPadExMacProfile()

@@ -20,11 +20,11 @@ namespace InControl.NativeProfile
         [CallerCount(0)]
         public unsafe HoriXboxOneControllerMacProfile() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HoriXboxOneControllerMacProfile>.NativeClassPtr))
         {
-            IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HoriXboxOneControllerMacProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(HoriXboxOneControllerMacProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Rethrows any exception raised inside the native constructor, so a failed
             // construction is not silently ignored.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static HoriXboxOneControllerMacProfile()

@@ -16,11 +16,11 @@ namespace InControl.NativeProfile
         [CallerCount(0)]
         public unsafe IonDrumRockerMacProfile() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IonDrumRockerMacProfile>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr exc;
             // Invokes the native parameterless constructor on the object this wrapper already
             // points to.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IonDrumRockerMacProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IonDrumRockerMacProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static IonDrumRockerMacProfile()

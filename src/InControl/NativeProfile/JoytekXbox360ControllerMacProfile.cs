@@ -20,10 +20,10 @@ namespace InControl.NativeProfile
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 546239L, XrefRangeEnd = 546257L, MetadataInitTokenRva = 41822524L, MetadataInitFlagRva = 53666891L)]
         public unsafe JoytekXbox360ControllerMacProfile() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JoytekXbox360ControllerMacProfile>.NativeClassPtr))
         {
-            IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JoytekXbox360ControllerMacProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(JoytekXbox360ControllerMacProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Converts an exception reported by the native side into a managed one.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static JoytekXbox360ControllerMacProfile()

@@ -16,10 +16,10 @@ namespace InControl.NativeProfile
         [CallerCount(0)]
         public unsafe KonamiDancePadMacProfile() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KonamiDancePadMacProfile>.NativeClassPtr))
         {
-            IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(KonamiDancePadMacProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(KonamiDancePadMacProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Surfaces a failed native construction as a managed exception.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>

@@ -21,10 +21,10 @@ namespace InControl.NativeProfile
         [CallerCount(0)]
         public unsafe LogitechChillStreamControllerMacProfile() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LogitechChillStreamControllerMacProfile>.NativeClassPtr))
         {
-            IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LogitechChillStreamControllerMacProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(LogitechChillStreamControllerMacProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Rethrows a native exception reported through the out value.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static LogitechChillStreamControllerMacProfile()

@@ -17,9 +17,9 @@ namespace InControl.NativeProfile
         [CallerCount(0)]
         public unsafe LogitechControllerMacProfile() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LogitechControllerMacProfile>.NativeClassPtr))
         {
-            IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LogitechControllerMacProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(LogitechControllerMacProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
