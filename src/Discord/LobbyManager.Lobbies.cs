@@ -133,7 +133,7 @@ namespace Discord
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call hands back the int in a boxed object, so the value is read through
 			// the pointer to its unboxed data rather than from the returned pointer itself.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount(0)]

@@ -43,13 +43,13 @@ namespace InControl
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Handle));
+				IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Handle));
 				return IL2CPP.Il2CppStringToManaged(pointer);
 			}
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Handle)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Handle)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -57,11 +57,11 @@ namespace InControl
 		{
 			get
 			{
-				return *(InputControlType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Target));
+				return *(InputControlType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Target));
 			}
 			set
 			{
-				*(InputControlType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Target)) = value;
+				*(InputControlType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Target)) = value;
 			}
 		}
 
@@ -69,13 +69,13 @@ namespace InControl
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Source));
+				IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Source));
 				return (pointer != IntPtr.Zero) ? new InputControlSource(pointer) : null;
 			}
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Source)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Source)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -83,11 +83,11 @@ namespace InControl
 		{
 			get
 			{
-				return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_IgnoreInitialZeroValue));
+				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_IgnoreInitialZeroValue));
 			}
 			set
 			{
-				*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_IgnoreInitialZeroValue)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_IgnoreInitialZeroValue)) = value;
 			}
 		}
 
@@ -95,11 +95,11 @@ namespace InControl
 		{
 			get
 			{
-				return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Invert));
+				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Invert));
 			}
 			set
 			{
-				*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Invert)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Invert)) = value;
 			}
 		}
 
@@ -107,11 +107,11 @@ namespace InControl
 		{
 			get
 			{
-				return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Raw));
+				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Raw));
 			}
 			set
 			{
-				*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Raw)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Raw)) = value;
 			}
 		}
 
@@ -119,11 +119,11 @@ namespace InControl
 		{
 			get
 			{
-				return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Scale));
+				return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Scale));
 			}
 			set
 			{
-				*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Scale)) = value;
+				*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputControlMapping.NativeFieldInfoPtr_Scale)) = value;
 			}
 		}
 

@@ -35,11 +35,11 @@ namespace InControl
 		{
 			get
 			{
-				return *(uint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceMatcher.NativeFieldInfoPtr_VendorID));
+				return *(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceMatcher.NativeFieldInfoPtr_VendorID));
 			}
 			set
 			{
-				*(uint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceMatcher.NativeFieldInfoPtr_VendorID)) = value;
+				*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceMatcher.NativeFieldInfoPtr_VendorID)) = value;
 			}
 		}
 
@@ -47,11 +47,11 @@ namespace InControl
 		{
 			get
 			{
-				return *(uint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceMatcher.NativeFieldInfoPtr_ProductID));
+				return *(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceMatcher.NativeFieldInfoPtr_ProductID));
 			}
 			set
 			{
-				*(uint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceMatcher.NativeFieldInfoPtr_ProductID)) = value;
+				*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceMatcher.NativeFieldInfoPtr_ProductID)) = value;
 			}
 		}
 
@@ -59,11 +59,11 @@ namespace InControl
 		{
 			get
 			{
-				return *(uint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceMatcher.NativeFieldInfoPtr_VersionNumber));
+				return *(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceMatcher.NativeFieldInfoPtr_VersionNumber));
 			}
 			set
 			{
-				*(uint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceMatcher.NativeFieldInfoPtr_VersionNumber)) = value;
+				*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceMatcher.NativeFieldInfoPtr_VersionNumber)) = value;
 			}
 		}
 

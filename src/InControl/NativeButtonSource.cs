@@ -31,12 +31,12 @@ public class NativeButtonSource : Il2CppSystem.Object
         {
             // The field address is the object's base address plus the offset resolved from the
             // field handle. A base of 0x1000 and an offset of 0x10 read the int at 0x1010.
-            var valuePointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonIndex));
+            var valuePointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonIndex));
             return *(int*)valuePointer;
         }
         set
         {
-            var valuePointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonIndex));
+            var valuePointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonIndex));
             *(int*)valuePointer = value;
         }
     }
@@ -55,7 +55,7 @@ public class NativeButtonSource : Il2CppSystem.Object
         // Any native exception is rethrown here, so a failed call never reaches the unbox below.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns its float boxed. Unboxing gives a pointer to the value.
-        return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+        return *(float*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(0)]
@@ -69,7 +69,7 @@ public class NativeButtonSource : Il2CppSystem.Object
         var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetState_Public_Virtual_Final_New_Boolean_InputDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // Rethrows a native exception before the boxed bool is read.
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     static NativeButtonSource()

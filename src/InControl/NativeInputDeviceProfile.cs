@@ -137,7 +137,7 @@ public class NativeInputDeviceProfile : InputDeviceProfile
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_NativeDeviceInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime invoke always returns the bool boxed, so it is unboxed and read back.
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(4)]
@@ -151,7 +151,7 @@ public class NativeInputDeviceProfile : InputDeviceProfile
 		args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(deviceInfo));
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LastResortMatches_Internal_Boolean_NativeDeviceInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(4)]
@@ -167,7 +167,7 @@ public class NativeInputDeviceProfile : InputDeviceProfile
 		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(matchers);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Private_Boolean_NativeDeviceInfo_Il2CppReferenceArray_1_NativeInputDeviceMatcher_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	static NativeInputDeviceProfile()

@@ -53,15 +53,15 @@ public class SingletonPrefabAttribute : Il2CppSystem.Attribute
 		{
 			// The field address is the native object's base plus the field's offset. The slot
 			// holds a native string pointer, which is then converted to a managed string.
-			nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name));
-			return IL2CPP.Il2CppStringToManaged(*(nint*)value);
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name));
+			return IL2CPP.Il2CppStringToManaged(*(nint*)fieldPtr);
 		}
 		set
 		{
 			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier lets the native garbage collector track the new string reference.
 			// A plain pointer store would skip that step.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name)), IL2CPP.ManagedStringToIl2Cpp(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 }
@@ -131,7 +131,7 @@ public class SingletonMonoBehavior<T, P> : MonoBehaviour where T : MonoBehaviour
 		nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnforceSingleton_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native bool comes back boxed, so it is unboxed and read in place.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ret);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -141,7 +141,7 @@ public class SingletonMonoBehavior<T, P> : MonoBehaviour where T : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnforceSingletonComponent_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ret);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -203,7 +203,7 @@ public class SingletonMonoBehavior<T, P> : MonoBehaviour where T : MonoBehaviour
 		{
 			nint value = default(nint);
 			// Static fields need no object, so the value is copied straight into a local.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instance, (void*)(&value));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instance, &value);
 			return IL2CPP.PointerToValueGeneric<T>(value, isFieldPointer: false, valueTypeWrapperType: false);
 		}
 	}
@@ -213,7 +213,7 @@ public class SingletonMonoBehavior<T, P> : MonoBehaviour where T : MonoBehaviour
 		get
 		{
 			bool result = default(bool);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_hasInstance, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_hasInstance, &result);
 			return result;
 		}
 	}
@@ -223,7 +223,7 @@ public class SingletonMonoBehavior<T, P> : MonoBehaviour where T : MonoBehaviour
 		get
 		{
 			nint value = default(nint);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_lockObject, (void*)(&value));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_lockObject, &value);
 			// A zero pointer in the native field maps to null instead of a wrapper around nothing.
 			return (value == 0) ? null : new Il2CppSystem.Object(value);
 		}

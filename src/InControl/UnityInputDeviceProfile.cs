@@ -76,13 +76,13 @@ namespace InControl
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Name));
+				IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Name));
 				return IL2CPP.Il2CppStringToManaged(pointer);
 			}
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Name)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Name)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -90,13 +90,13 @@ namespace InControl
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Meta));
+				IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Meta));
 				return IL2CPP.Il2CppStringToManaged(pointer);
 			}
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Meta)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Meta)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -104,11 +104,11 @@ namespace InControl
 		{
 			get
 			{
-				return *(InputDeviceClass*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_DeviceClass));
+				return *(InputDeviceClass*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_DeviceClass));
 			}
 			set
 			{
-				*(InputDeviceClass*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_DeviceClass)) = value;
+				*(InputDeviceClass*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_DeviceClass)) = value;
 			}
 		}
 
@@ -116,11 +116,11 @@ namespace InControl
 		{
 			get
 			{
-				return *(InputDeviceStyle*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_DeviceStyle));
+				return *(InputDeviceStyle*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_DeviceStyle));
 			}
 			set
 			{
-				*(InputDeviceStyle*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_DeviceStyle)) = value;
+				*(InputDeviceStyle*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_DeviceStyle)) = value;
 			}
 		}
 
@@ -128,13 +128,13 @@ namespace InControl
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Matchers));
+				IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Matchers));
 				return (pointer != IntPtr.Zero) ? new Il2CppReferenceArray<InputDeviceMatcher>(pointer) : null;
 			}
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Matchers)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Matchers)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -142,13 +142,13 @@ namespace InControl
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Analogs));
+				IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Analogs));
 				return (pointer != IntPtr.Zero) ? new Il2CppReferenceArray<InputControlMapping>(pointer) : null;
 			}
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Analogs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Analogs)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -156,13 +156,13 @@ namespace InControl
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Buttons));
+				IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Buttons));
 				return (pointer != IntPtr.Zero) ? new Il2CppReferenceArray<InputControlMapping>(pointer) : null;
 			}
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Buttons)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_Buttons)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -170,13 +170,13 @@ namespace InControl
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_JoystickNames));
+				IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_JoystickNames));
 				return (pointer != IntPtr.Zero) ? new Il2CppStringArray(pointer) : null;
 			}
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_JoystickNames)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_JoystickNames)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -184,13 +184,13 @@ namespace InControl
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_JoystickRegex));
+				IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_JoystickRegex));
 				return IL2CPP.Il2CppStringToManaged(pointer);
 			}
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_JoystickRegex)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_JoystickRegex)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -198,13 +198,13 @@ namespace InControl
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_LastResortRegex));
+				IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_LastResortRegex));
 				return IL2CPP.Il2CppStringToManaged(pointer);
 			}
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_LastResortRegex)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_LastResortRegex)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -212,13 +212,13 @@ namespace InControl
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_UnsupportedPlatforms));
+				IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_UnsupportedPlatforms));
 				return (pointer != IntPtr.Zero) ? new Il2CppStringArray(pointer) : null;
 			}
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_UnsupportedPlatforms)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(UnityInputDeviceProfile.NativeFieldInfoPtr_UnsupportedPlatforms)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

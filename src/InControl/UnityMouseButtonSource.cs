@@ -22,7 +22,7 @@ namespace InControl
             System.IntPtr exc = default(System.IntPtr);
             // The native constructor takes no parameters, so a null argument array is passed.
             var ptr = (IntPtr*) null;
-            IL2CPP.il2cpp_runtime_invoke(UnityMouseButtonSource.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(UnityMouseButtonSource.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
             // A native exception reported through the out pointer is rethrown here as a managed
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -35,30 +35,30 @@ namespace InControl
         {
             // Fails early if this wrapper has no native object, before the argument buffer is
             // built.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc;
             // The argument array has one slot per parameter. The device may be null, and then a
             // zero pointer is passed.
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) inputDevice);
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnityMouseButtonSource.NativeMethodInfoPtr_GetValue_Public_Virtual_Final_New_Single_InputDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) args, out exc);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(inputDevice);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnityMouseButtonSource.NativeMethodInfoPtr_GetValue_Public_Virtual_Final_New_Single_InputDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed float, so unboxing yields a pointer to the value.
-            return *(float*) (void*) IL2CPP.il2cpp_object_unbox(result);
+            return *(float*) IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 503711, XrefRangeEnd = 503712, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe virtual bool GetState(InputDevice inputDevice)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc;
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) inputDevice);
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnityMouseButtonSource.NativeMethodInfoPtr_GetState_Public_Virtual_Final_New_Boolean_InputDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) args, out exc);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(inputDevice);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnityMouseButtonSource.NativeMethodInfoPtr_GetState_Public_Virtual_Final_New_Boolean_InputDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed bool, so unboxing yields a pointer to the value.
-            return *(bool*) (void*) IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*) IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -92,13 +92,13 @@ namespace InControl
             {
                 // The field address is the object base plus the native field offset. Reads and
                 // writes touch memory directly without invoking native code.
-                System.IntPtr fieldPtr = ((System.IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(UnityMouseButtonSource.NativeFieldInfoPtr_ButtonId)));
-                return *(int*) (void*) fieldPtr;
+                System.IntPtr fieldPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UnityMouseButtonSource.NativeFieldInfoPtr_ButtonId));
+                return *(int*) fieldPtr;
             }
             set
             {
-                System.IntPtr fieldPtr = ((System.IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(UnityMouseButtonSource.NativeFieldInfoPtr_ButtonId)));
-                *(int*) (void*) fieldPtr = value;
+                System.IntPtr fieldPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UnityMouseButtonSource.NativeFieldInfoPtr_ButtonId));
+                *(int*) fieldPtr = value;
             }
         }
 

@@ -39,10 +39,10 @@ namespace RootMotion
 				// The field address is the native object base plus the runtime-reported offset.
 				// The offset is read on every access rather than hard-coded, so layout changes are
 				// picked up.
-				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InspectorComment.NativeFieldInfoPtr_name));
+				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InspectorComment.NativeFieldInfoPtr_name));
 				// The slot holds a pointer to a native string, which is converted to a new managed
 				// string on each read.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
 			}
 			set
 			{
@@ -51,7 +51,7 @@ namespace RootMotion
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The store goes through the GC write barrier so the native collector sees the new
 				// string reference. A raw pointer write would bypass that.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(InspectorComment.NativeFieldInfoPtr_name)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(InspectorComment.NativeFieldInfoPtr_name)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -59,13 +59,13 @@ namespace RootMotion
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InspectorComment.NativeFieldInfoPtr_color));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
+				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InspectorComment.NativeFieldInfoPtr_color));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
 			}
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(InspectorComment.NativeFieldInfoPtr_color)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(InspectorComment.NativeFieldInfoPtr_color)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -87,7 +87,7 @@ namespace RootMotion
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
 			// Allocation happens in the chained constructor, and here the native constructor body
 			// runs on that fresh object.
-			IL2CPP.il2cpp_runtime_invoke(InspectorComment.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(InspectorComment.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			// A native exception comes back through the out pointer and is rethrown as a managed
 			// exception here. The result pointer is unused because constructors return nothing.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -103,7 +103,7 @@ namespace RootMotion
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
 			ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(color);
-			IL2CPP.il2cpp_runtime_invoke(InspectorComment.NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(InspectorComment.NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

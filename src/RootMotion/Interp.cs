@@ -75,7 +75,7 @@ namespace RootMotion
 			// The argument array is null because the native constructor takes no parameters.
 			void** ptr = null;
 			// Runs the native constructor on the object allocated by the chained constructor.
-			IL2CPP.il2cpp_runtime_invoke(Interp.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(Interp.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			// A native exception is surfaced here as a managed exception, and the return value is
 			// ignored.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -34,16 +34,16 @@ namespace RootMotion
 			{
 				// The address is the object base plus the runtime offset of the native field,
 				// taken fresh on each access.
-				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LargeHeader.NativeFieldInfoPtr_name));
+				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LargeHeader.NativeFieldInfoPtr_name));
 				// The value is copied out as a new managed string on every read.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
 			}
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Writing through the GC write barrier keeps the native collector aware of the new
 				// string reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(LargeHeader.NativeFieldInfoPtr_name)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(LargeHeader.NativeFieldInfoPtr_name)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -51,13 +51,13 @@ namespace RootMotion
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LargeHeader.NativeFieldInfoPtr_color));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
+				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LargeHeader.NativeFieldInfoPtr_color));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
 			}
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(LargeHeader.NativeFieldInfoPtr_color)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(LargeHeader.NativeFieldInfoPtr_color)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -78,7 +78,7 @@ namespace RootMotion
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
 			// Invokes the native constructor body on the object freshly allocated by the chained
 			// constructor.
-			IL2CPP.il2cpp_runtime_invoke(LargeHeader.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(LargeHeader.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			// Converts any native exception returned through the out pointer into a managed throw.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -92,7 +92,7 @@ namespace RootMotion
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
 			ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(color);
-			IL2CPP.il2cpp_runtime_invoke(LargeHeader.NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(LargeHeader.NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

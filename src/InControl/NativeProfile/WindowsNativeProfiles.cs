@@ -27,12 +27,12 @@ namespace InControl.NativeProfile
             System.IntPtr exception;
             // The native constructor takes no arguments, so the argument array has zero length.
             // Its pointer is still passed because the invoke signature requires an argument array.
-            void** param = stackalloc void*[(int)0];
+            void** param = stackalloc void*[0];
             // The object was only allocated in the chained constructor call and has not been
             // constructed yet. Its fields stay at their defaults until this call runs the native
             // constructor on it. The NotNull conversion throws instead of passing a null pointer
             // if the allocation produced none.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
             // This turns a native exception into a managed throw. Without it, a failed native
             // constructor would go unnoticed and the caller would keep a partly built object.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -78,8 +78,8 @@ namespace InControl.NativeProfile
         public unsafe LogitechF510ModeDWindowsNativeProfile() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<LogitechF510ModeDWindowsNativeProfile>.NativeClassPtr))
         {
             System.IntPtr exception;
-            void** param = stackalloc void*[(int)0];
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
+            void** param = stackalloc void*[0];
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
             // This rethrows a native constructor failure as a managed exception.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -111,8 +111,8 @@ namespace InControl.NativeProfile
         public unsafe LogitechF510ModeXWindowsNativeProfile() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<LogitechF510ModeXWindowsNativeProfile>.NativeClassPtr))
         {
             System.IntPtr exception;
-            void** param = stackalloc void*[(int)0];
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
+            void** param = stackalloc void*[0];
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
             // This surfaces a native constructor failure as a managed exception.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -141,8 +141,8 @@ namespace InControl.NativeProfile
         public unsafe LogitechF710ModeDWindowsNativeProfile() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<LogitechF710ModeDWindowsNativeProfile>.NativeClassPtr))
         {
             System.IntPtr exception;
-            void** param = stackalloc void*[(int)0];
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
+            void** param = stackalloc void*[0];
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
             // This rethrows any failure of the native constructor.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -170,8 +170,8 @@ namespace InControl.NativeProfile
         public unsafe LogitechF710ModeXWindowsNativeProfile() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<LogitechF710ModeXWindowsNativeProfile>.NativeClassPtr))
         {
             System.IntPtr exception;
-            void** param = stackalloc void*[(int)0];
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
+            void** param = stackalloc void*[0];
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         static LogitechF710ModeXWindowsNativeProfile()
@@ -198,8 +198,8 @@ namespace InControl.NativeProfile
         public unsafe NVidiaShieldWindowsNativeProfile() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<NVidiaShieldWindowsNativeProfile>.NativeClassPtr))
         {
             System.IntPtr exception;
-            void** param = stackalloc void*[(int)0];
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
+            void** param = stackalloc void*[0];
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         static NVidiaShieldWindowsNativeProfile()
@@ -226,8 +226,8 @@ namespace InControl.NativeProfile
         public unsafe PCTWINSHOCKWindowsNativeProfile() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PCTWINSHOCKWindowsNativeProfile>.NativeClassPtr))
         {
             System.IntPtr exception;
-            void** param = stackalloc void*[(int)0];
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
+            void** param = stackalloc void*[0];
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         static PCTWINSHOCKWindowsNativeProfile()
@@ -254,8 +254,8 @@ namespace InControl.NativeProfile
         public unsafe PlayStation4WindowsNativeProfile() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayStation4WindowsNativeProfile>.NativeClassPtr))
         {
             System.IntPtr exception;
-            void** param = stackalloc void*[(int)0];
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
+            void** param = stackalloc void*[0];
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         static PlayStation4WindowsNativeProfile()
@@ -282,8 +282,8 @@ namespace InControl.NativeProfile
         public unsafe RazerServalWindowsNativeProfile() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<RazerServalWindowsNativeProfile>.NativeClassPtr))
         {
             System.IntPtr exception;
-            void** param = stackalloc void*[(int)0];
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
+            void** param = stackalloc void*[0];
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         static RazerServalWindowsNativeProfile()
@@ -310,8 +310,8 @@ namespace InControl.NativeProfile
         public unsafe SteamWindowsNativeProfile() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamWindowsNativeProfile>.NativeClassPtr))
         {
             System.IntPtr exception;
-            void** param = stackalloc void*[(int)0];
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
+            void** param = stackalloc void*[0];
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         static SteamWindowsNativeProfile()
@@ -338,8 +338,8 @@ namespace InControl.NativeProfile
         public unsafe XInputWindowsNativeProfile() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<XInputWindowsNativeProfile>.NativeClassPtr))
         {
             System.IntPtr exception;
-            void** param = stackalloc void*[(int)0];
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
+            void** param = stackalloc void*[0];
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         static XInputWindowsNativeProfile()
@@ -366,8 +366,8 @@ namespace InControl.NativeProfile
         public unsafe Xbox360WiredWindowsNativeProfile() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Xbox360WiredWindowsNativeProfile>.NativeClassPtr))
         {
             System.IntPtr exception;
-            void** param = stackalloc void*[(int)0];
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
+            void** param = stackalloc void*[0];
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         static Xbox360WiredWindowsNativeProfile()
@@ -394,8 +394,8 @@ namespace InControl.NativeProfile
         public unsafe Xbox360WirelessWindowsNativeProfile() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Xbox360WirelessWindowsNativeProfile>.NativeClassPtr))
         {
             System.IntPtr exception;
-            void** param = stackalloc void*[(int)0];
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
+            void** param = stackalloc void*[0];
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         static Xbox360WirelessWindowsNativeProfile()
