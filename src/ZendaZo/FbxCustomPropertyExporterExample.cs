@@ -43,7 +43,7 @@ public class FbxCustomPropertyExporterExample : MonoBehaviour
 		{
 			// The field offset is queried from the runtime on each access. The slot holds a native
 			// string pointer that is converted to a managed string.
-			return IL2CPP.Il2CppStringToManaged(*(nint*)((byte*)(nint)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_editorFilename)));
+			return IL2CPP.Il2CppStringToManaged(*(nint*)((byte*)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_editorFilename)));
 		}
 		set
 		{
@@ -58,12 +58,12 @@ public class FbxCustomPropertyExporterExample : MonoBehaviour
 	{
 		get
 		{
-			return *(int*)((byte*)(nint)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logLevel));
+			return *(int*)((byte*)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logLevel));
 		}
 		// logLevel is a plain int, so it is stored directly with no write barrier.
 		set
 		{
-			*(int*)((byte*)(nint)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logLevel)) = value;
+			*(int*)((byte*)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logLevel)) = value;
 		}
 	}
 
@@ -71,7 +71,7 @@ public class FbxCustomPropertyExporterExample : MonoBehaviour
 	{
 		get
 		{
-			return IL2CPP.Il2CppStringToManaged(*(nint*)((byte*)(nint)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_runtimeFilename)));
+			return IL2CPP.Il2CppStringToManaged(*(nint*)((byte*)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_runtimeFilename)));
 		}
 		set
 		{

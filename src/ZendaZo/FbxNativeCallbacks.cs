@@ -57,7 +57,7 @@ public sealed class FbxSkinnedMeshCallback : Il2CppSystem.MulticastDelegate
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
-    #region Cached Native Class Pointers
+    #region Native class and method handles
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Transform_IntPtr_SkinnedMeshRenderer_IntPtr_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Transform_IntPtr_SkinnedMeshRenderer_IntPtr_AsyncCallback_Object_0;
@@ -113,7 +113,7 @@ public sealed class FbxMaterialCallback : Il2CppSystem.MulticastDelegate
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
-    #region Cached Native Class Pointers
+    #region Native class and method handles
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Transform_IntPtr_IntPtr_Il2CppStructArray_1_IntPtr_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Transform_IntPtr_IntPtr_Il2CppStructArray_1_IntPtr_AsyncCallback_Object_0;
